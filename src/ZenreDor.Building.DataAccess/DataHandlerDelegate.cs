@@ -1,0 +1,4 @@
+namespace ZenreDor.Building
+{
+    public delegate void DataHandlerDelegate(DataHandlerArgs args);
+}
