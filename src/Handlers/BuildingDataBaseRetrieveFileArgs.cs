@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using ZenreDor.Framework.Data.DataSets;
 
 namespace ZenreDor.Building
 {

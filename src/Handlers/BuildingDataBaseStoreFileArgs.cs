@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using ZenreDor.Framework.Data.DataSets;
 
 namespace ZenreDor.Building
 {

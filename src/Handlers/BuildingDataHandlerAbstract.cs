@@ -114,7 +114,7 @@ namespace ZenreDor.Building
             ProjectPathInfo pI = null;
             SolutionPathInfo sI = null;
             // Αρχικοποίηση του αντικειμένου με το οποίο θα ελέγχονται όλες οι πληροφορίες διαδρομής του αρχείου έργου
-            if (Strings.Compare(projectPath, string.Empty) != 0)
+            if (string.Compare(projectPath, string.Empty) != 0)
             {
                 pI = new ProjectPathInfo(projectPath, projectName);
             }

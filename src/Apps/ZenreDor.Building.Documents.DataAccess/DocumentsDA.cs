@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 
-using ZenreDor.Core.BusinessObjects;
 using ZenreDor.Framework.ApplicationSystem;
 using ZenreDor.Data.DbHelper;
-using ZenreDor.Building.Common;
-using ZenreDor.Building.Common.Application;
 using ZenreDor.Building.DataAccess;
 
 namespace ZenreDor.Building.Documents.DataAccess

@@ -1,20 +1,12 @@
 using System.Windows.Forms;
 
 using ZenreDor.Building;
-using ZenreDor.ApplicationSystem;
-using ZenreDor.Core.BusinessObjects;
-using ZenreDor.DataAccess;
-using ZenreDor.Building.Common;
 using ZenreDor.Framework.ApplicationSystem;
-using ZenreDor.Building.Common.Application;
 using ZenreDor.Building.DataAccess;
-using ZenreDor.Building.DataSchema;
 using ZenreDor.Building.Drawings;
 using ZenreDor.Data.DbHelper;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
-using ZenreDor.DataSchema;
-using ZenreDor.Building.Common.Data;
 
 namespace ZenreDor.Building.Documents.DataAccess
 {

@@ -2,16 +2,9 @@ using System;
 using System.Data;
 using System.IO;
 
-using ZenreDor.Core.BusinessObjects;
 using ZenreDor.Framework.ApplicationSystem;
-using ZenreDor.ApplicationSystem;
-using ZenreDor.Building.Common.Application;
-using ZenreDor.DataAccess;
 using ZenreDor.Data.DbHelper;
-using ZenreDor.Building.Common;
 using ZenreDor.Building.DataAccess;
-using ZenreDor.Building.Common.Data;
-using ZenreDor.Core.Collections.ObjectModel;
 using ZenreDor.Building.Drawings.DataAccess;
 
 namespace ZenreDor.Building.Drawings.DataAccess
@@ -219,10 +212,10 @@ namespace ZenreDor.Building.Drawings.DataAccess
             }
 
 
-            DataQueryInfo q = QueryTransfer.FindDataQuery(QUERYNAME_DRAWING_TYPES_SELECT);
+            DataQueryInfo q = QueryTransfer.FindDataQuery(QUERYNAME_DRAWING_LAYERS_SELECT);
             if (q == null)
             {
-                throw new ApplicationException(string.Format("Query '{0}' not found.", QUERYNAME_DRAWING_TYPES_SELECT));
+                throw new ApplicationException(string.Format("Query '{0}' not found.", QUERYNAME_DRAWING_LAYERS_SELECT));
             }
 
             // clear, as not all fields are initialized here

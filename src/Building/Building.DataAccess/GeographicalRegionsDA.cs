@@ -2,11 +2,6 @@ using System;
 using System.Data;
 
 using ZenreDor.Framework.ApplicationSystem;
-using ZenreDor.ApplicationSystem;
-using ZenreDor.Core.BusinessObjects;
-using ZenreDor.DataAccess;
-using ZenreDor.Building.Common.Application;
-using ZenreDor.Core.Reporting;
 using ZenreDor.Data.DbHelper;
 
 namespace ZenreDor.Building.DataAccess

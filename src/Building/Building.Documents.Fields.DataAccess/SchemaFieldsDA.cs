@@ -1,6 +1,4 @@
 using ZenreDor.Framework.ApplicationSystem;
-using ZenreDor.Building.Common;
-using ZenreDor.Building.Common.Application;
 using ZenreDor.Building.DataAccess;
 
 namespace ZenreDor.Building.Documents.Fields

@@ -24,7 +24,6 @@ namespace ZenreDor.Building
     using ZenreDor.Building.Drawings.DataAccess;
     using ZenreDor.Building.Constructions.DataAccess;
     using ZenreDor.Building.Constructions.Materials.DataAccess;
-    using ZenreDor.Building.Projects.OIS.DataAccess;
 
     /// <summary>
     /// Bazna apstraktna klasa za potrebe Baze Podataka Komune.

@@ -1,6 +1,4 @@
 using ZenreDor.Framework.ApplicationSystem;
-using ZenreDor.ApplicationSystem;
-using ZenreDor.Building.Common.Application;
 using ZenreDor.Building.DataAccess;
 
 using ZenreDor.Building.Drawings.DataAccess; 

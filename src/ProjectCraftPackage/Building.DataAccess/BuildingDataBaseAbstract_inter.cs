@@ -383,7 +383,7 @@ namespace ZenreDor.Building {
                         {
                             this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Drawings.dsDrawings)(object)(args.Data)));
                         }
-                        else if ((object)args.Data is global::ZenreDor.Building.Drawings.dsDrawings)
+                        else if ((object)args.Data is global::ZenreDor.Building.Projects.dsBuildingProject)
                         {                            
                             this.onRetrieveData(((global::ZenreDor.Building.Projects.dsBuildingProject)(object)(args.Data)));
                         }

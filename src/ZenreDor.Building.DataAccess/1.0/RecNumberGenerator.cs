@@ -6,12 +6,8 @@ using System.Data.Common;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
-using ZenreDor.ApplicationSystem.BusinessLogic;
-using ZenreDor.Core.Domain;
 using ZenreDor.Data;
 using ZenreDor.Data.DbHelper;
-using ZenreDor.Data.Services;
-using ZenreDor.Domain;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -337,7 +333,7 @@ namespace ZenreDor.Building
 				DataTable source = table;
 				string format = "{0} = '{1}' And Not {2} = '{3}'";
 				object[] args = new object[4];
-				args[0] = COLUMNNAME_ΚΩΔΙΚΟΣ;
+				args[0] = columnName;
 				args[1] = recNumber;
 				args[2] = keyColumnName;
 				args[3] = RuntimeHelpers.GetObjectValue(keyValue);

@@ -13,7 +13,6 @@ using ZenreDor.Common.IO;
  
 using ZenreDor.Polis;
 using ZenreDor.Polis.PolisManager;
-using ZenreDor.Compression;
 
 namespace ZenreDor.Building.Folders
 {

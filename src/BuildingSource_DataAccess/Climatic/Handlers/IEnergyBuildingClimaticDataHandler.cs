@@ -1,6 +1,4 @@
 using ZenreDor.Building;
-using ZenreDor.Common.Report;
-using ZenreDor.Building.Energy;
 using ZenreDor.Building.Climatic;
 
 namespace ZenreDor.Building.Climatic

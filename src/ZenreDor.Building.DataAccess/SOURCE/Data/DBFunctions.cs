@@ -5,7 +5,6 @@ namespace ZenreDor.Building
     using System;
     using System.Data;
     using System.Runtime.CompilerServices;
-    using ZenreDor.ApplicationSystem;
     using ZenreDor.Data;
     using ZenreDor.Data.DbHelper;
     using Microsoft.VisualBasic;

@@ -1,5 +1,4 @@
 using System;
-using ZenreDor.ApplicationSystem;
 using ZenreDor.Building.DataAccess;
 
 namespace ZenreDor.Building.Persons

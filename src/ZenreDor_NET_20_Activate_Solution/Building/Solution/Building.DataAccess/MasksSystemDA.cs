@@ -1,4 +1,3 @@
-using ZenreDor.Framework.ApplicationSystem.ApplicationManager.ClassesBase.DataAccess;
 using ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution.DataAccess.Converters;
 using ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution.DataAccess;
 using ZenreDor.Framework.ApplicationSystem;

@@ -9,7 +9,6 @@ using ZenreDor.Data.DbHelper;
 
 using ZenreDor.Building.DataAccess;
 using ZenreDor.Building.Photos.DataAccess;
-using ZenreDor.Framework.ApplicationSystem.ApplicationManager.ClassesBase.DataAccess;
 
 
 namespace ZenreDor.Building.Photos.DataAccess

@@ -11,7 +11,6 @@ using ZenreDor.Common.IO;
 using ZenreDor.Common.Compression;
 
 using ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution;
-using ZenreDor.Framework.ApplicationSystem.ApplicationManager.ClassesBase.DataAccess;
 using ZenreDor.Framework.ApplicationSystem;
 using System.Diagnostics;
 

@@ -1,0 +1,11 @@
+using System;
+
+namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution.Support
+{
+    /// <summary>
+    /// Ορίσματα για την αποστολή αναφοράς προβλήματος του τεύχους
+    /// </summary>
+    public class SupportEventArgs : EventArgs
+    {
+    }
+}
