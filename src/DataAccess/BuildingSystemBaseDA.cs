@@ -19,7 +19,7 @@ namespace ZenreDor.Building.DataAccess
     {
         #region Constants
         /// <summary>Το όνομα της ιδιότητας του DataSet που κρατά την έκδοση των δεδομένων</summary>
-        public const string PROPERTY_DATA_VERSION = "DataVersion";
+        private const string PROPERTY_DATA_VERSION = "DataVersion";
         private const string DATA_TAG = "[data]";
         private const string FIRST_DATA_VERSION = "1.0";
         #endregion
@@ -50,7 +50,7 @@ namespace ZenreDor.Building.DataAccess
         /// </summary>
         protected DataSet selectData(DataSet data, string dataSourceFileName)
         {
-            string storedFile = this.getStoredPath(dataSourceFileName);
+            string storedFile = this.pGetStoredPath(dataSourceFileName);
             if (!File.Exists(storedFile))
             {
                 pReadData(data, this.getOriginalPath(dataSourceFileName));
@@ -97,7 +97,7 @@ namespace ZenreDor.Building.DataAccess
         /// </summary>
         protected DataSet update(DataSet data, string dataSourceFileName)
         {
-            string storedFile = this.getStoredPath(dataSourceFileName);
+            string storedFile = this.pGetStoredPath(dataSourceFileName);
             Directory.CreateDirectory(Path.GetDirectoryName(storedFile));
             data.ExtendedProperties[PROPERTY_DATA_VERSION] = this.getDataVersion();
             data.WriteXml(storedFile, XmlWriteMode.WriteSchema);
@@ -108,13 +108,6 @@ namespace ZenreDor.Building.DataAccess
         protected string getOriginalPath(string dataSourceFileName)
         {
             return PathResolver.Resolve(dataSourceFileName);
-        }
-
-        /// <summary>Η πλήρης διαδρομή του αντιγράφου του χρήστη (ανά πρόγραμμα)</summary>
-        protected string getStoredPath(string dataSourceFileName)
-        {
-            string relativePath = dataSourceFileName.StartsWith(DATA_TAG, StringComparison.OrdinalIgnoreCase) ? dataSourceFileName.Substring(DATA_TAG.Length) : dataSourceFileName;
-            return PathResolver.MatchCase(Path.Combine(PathResolver.UserDataPath, this.getProgramKeyName() ?? string.Empty), relativePath);
         }
 
         /// <summary>
@@ -148,12 +141,21 @@ namespace ZenreDor.Building.DataAccess
             return true;
         }
 
+        /// <summary>Η τρέχουσα έκδοση των δεδομένων</summary>
         protected abstract string getDataVersion();
 
+        /// <summary>Το αρχείο των αρχικών δεδομένων ([data]\...)</summary>
         protected abstract string getDataOriginalFileName();
         #endregion
 
         #region Private methods
+        /// <summary>Η πλήρης διαδρομή του αντιγράφου του χρήστη (ανά πρόγραμμα)</summary>
+        private string pGetStoredPath(string dataSourceFileName)
+        {
+            string relativePath = dataSourceFileName.StartsWith(DATA_TAG, StringComparison.OrdinalIgnoreCase) ? dataSourceFileName.Substring(DATA_TAG.Length) : dataSourceFileName;
+            return PathResolver.MatchCase(Path.Combine(PathResolver.UserDataPath, this.getProgramKeyName() ?? string.Empty), relativePath);
+        }
+
         /// <summary>
         /// Διαβάζει το αρχείο (αν υπάρχει) στο data και επιστρέφει την έκδοσή του
         /// </summary>
