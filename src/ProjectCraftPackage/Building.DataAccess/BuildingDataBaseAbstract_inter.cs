@@ -8,10 +8,10 @@ namespace ZenreDor.Building {
     public abstract class BuildingDataBaseAbstract : global::ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution.SolutionStorageBase {
         public const string FOLDER_NAME_STORAGE_PART = "datafiles.fpdata";
         public const string FOLDER_NAME_STORAGE = "%storage%";
-        public const string FOLDER_FULL_NAME_PICTURES = global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE + "\\pictures" + "\\building\\";
-        public const string FOLDER_FULL_NAME_DOCUMENTS = global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE + "\\documents" + "\\building\\";
-        public const string FOLDER_FULL_NAME_MEDIA = global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE + "\\media" + "\\building\\";
-        public const string FOLDER_FULL_NAME_DRAWINGS = global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE + "\\drawings" + "\\building\\";
+        public static readonly string FOLDER_FULL_NAME_PICTURES = (global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE + "\\pictures" + "\\building\\").Replace('\\', Path.DirectorySeparatorChar);
+        public static readonly string FOLDER_FULL_NAME_DOCUMENTS = (global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE + "\\documents" + "\\building\\").Replace('\\', Path.DirectorySeparatorChar);
+        public static readonly string FOLDER_FULL_NAME_MEDIA = (global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE + "\\media" + "\\building\\").Replace('\\', Path.DirectorySeparatorChar);
+        public static readonly string FOLDER_FULL_NAME_DRAWINGS = (global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE + "\\drawings" + "\\building\\").Replace('\\', Path.DirectorySeparatorChar);
 
         protected global::ZenreDor.Building.Constructions.dsConstructions p_projectConstructionData;
         protected global::ZenreDor.Building.Projects.dsBuildingProject p_projectBuildingProjectData;
