@@ -1,21 +1,18 @@
-using System.IO;
+using ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution;
 
 namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Project
 {
     /// <summary>
-    /// Πληροφορίες διαδρομής και ονόματος του έργου
+    /// Πληροφορίες διαδρομής και ονόματος του έργου: το αρχείο του έργου έχει τη διάταξη του αρχείου ενός τεύχους
     /// </summary>
-    public class ProjectPathInfo
+    public class ProjectPathInfo : SolutionPathInfo
     {
-        public ProjectPathInfo(string projectPath, string projectName)
-        {
-            this.ProjectPath = projectPath;
-            this.ProjectName = projectName;
-        }
+        private const string PROJECT_EXTENSION = ".project";
+        private const string PROJECT_INFO_EXTENSION = ".projectinfo";
 
-        /// <summary>Ο φάκελος του έργου</summary>
-        public string ProjectPath { get; private set; }
-        /// <summary>Το όνομα του έργου</summary>
-        public string ProjectName { get; private set; }
+        public ProjectPathInfo(string projectPath, string projectName)
+            : base(projectPath, projectName, PROJECT_EXTENSION, PROJECT_INFO_EXTENSION, 0)
+        {
+        }
     }
 }

@@ -10,17 +10,15 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
     {
         private string m_solutionPath;
         private string m_solutionName;
-        private string m_programExtension;
         private string m_programInfoExtension;
-        private int m_dataFilesCount;
+        private string m_zipFileName;
 
         public SolutionPathInfo(string solutionPath, string solutionName, string programExtension, string programInfoExtension, int dataFilesCount)
         {
             m_solutionPath = solutionPath;
             m_solutionName = solutionName;
-            m_programExtension = programExtension;
             m_programInfoExtension = programInfoExtension;
-            m_dataFilesCount = dataFilesCount;
+            m_zipFileName = Path.Combine(solutionPath, solutionName + programExtension);
         }
 
         /// <summary>Τα δεδομένα αποθηκεύονται συμπιεσμένα στο αρχείο του τεύχους</summary>
@@ -31,7 +29,7 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
         /// <summary>Το αρχείο του τεύχους</summary>
         public string ZipFileName
         {
-            get { return Path.Combine(m_solutionPath, m_solutionName + m_programExtension); }
+            get { return m_zipFileName; }
         }
         /// <summary>Ο φάκελος εργασίας του τεύχους</summary>
         public string WorkingPathName
@@ -52,11 +50,6 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
         public string MetaFileName
         {
             get { return Path.Combine(this.WorkingPathName, m_solutionName + m_programInfoExtension); }
-        }
-        /// <summary>Το πλήθος των αρχείων δεδομένων του τεύχους</summary>
-        public int DataFilesCount
-        {
-            get { return m_dataFilesCount; }
         }
         /// <summary>Φάκελος των φωτογραφιών του τεύχους</summary>
         public string PhotosPathName

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+
+using ZenreDor.Building;
 
 using ZenreDor.Framework.ApplicationSystem.ApplicationManager.Project;
 using ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution.Support;
@@ -66,45 +69,67 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
             get { return p_projectDataList; }
         }
 
+        #region Public methods
         public void Initialize(ProjectPathInfo projectInfo, SolutionPathInfo solutionInfo)
         {
             p_projectInfo = projectInfo;
             p_solutionInfo = solutionInfo;
         }
 
+        /// <summary>Αδειάζει τα δεδομένα του τεύχους και του έργου</summary>
         public void Clear()
         {
-            throw new NotImplementedException();
+            this.pClear(this.pGetSolutionDataList());
+            this.pClear(this.pGetProjectDataList());
         }
 
+        /// <summary>Διαβάζει το τεύχος από το αρχείο του</summary>
         public void Fill()
         {
-            throw new NotImplementedException();
+            this.pFill(p_solutionInfo, this.pGetSolutionDataList());
+            this.onFillSolutionCompleted();
         }
 
+        /// <summary>Διαβάζει το έργο από το αρχείο του</summary>
         public void FillProject()
         {
-            throw new NotImplementedException();
+            this.pFill(p_projectInfo, this.pGetProjectDataList());
         }
 
+        /// <summary>Αποθηκεύει το τεύχος</summary>
+        /// <param name="synchronizeWithProject">Οι αλλαγές του τεύχους περνούν και στο έργο (αν υπάρχει), που αποθηκεύεται επίσης</param>
         public void UpdateSolution(bool synchronizeWithProject)
         {
-            throw new NotImplementedException();
+            if (synchronizeWithProject && p_projectInfo != null)
+            {
+                this.pSynchronize(false);
+                this.pUpdate(p_projectInfo, this.pGetProjectDataList());
+            }
+            this.pUpdate(p_solutionInfo, this.pGetSolutionDataList());
         }
 
+        /// <summary>Αποθηκεύει το έργο</summary>
+        /// <param name="synchronizeWithSolution">Οι αλλαγές του έργου περνούν και στο τεύχος, που αποθηκεύεται επίσης</param>
         public void UpdateProject(bool synchronizeWithSolution)
         {
-            throw new NotImplementedException();
+            if (synchronizeWithSolution)
+            {
+                this.pSynchronize(true);
+                this.pUpdate(p_solutionInfo, this.pGetSolutionDataList());
+            }
+            this.pUpdate(p_projectInfo, this.pGetProjectDataList());
         }
 
+        /// <summary>Επαναφέρει το τεύχος όπως αποθηκεύτηκε τελευταία φορά</summary>
         public void RevertSolution()
         {
-            throw new NotImplementedException();
+            this.Fill();
         }
 
+        /// <summary>Το αρχείο του αντιγράφου ασφαλείας του τεύχους: δίπλα στο τεύχος, με την ημερομηνία και ώρα στο όνομα</summary>
         public string GetZipBackupFileName()
         {
-            throw new NotImplementedException();
+            return Path.Combine(Path.GetDirectoryName(p_solutionInfo.ZipFileName), string.Format("{0}_{1:yyyyMMdd_HHmmss}.zip", Path.GetFileNameWithoutExtension(p_solutionInfo.ZipFileName), DateTime.Now));
         }
 
         public void SendToEmail(SupportEventArgs args)
@@ -116,7 +141,9 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
         {
             throw new NotImplementedException();
         }
+        #endregion
 
+        #region Protected methods
         /// <summary>Καλείται για κάθε DataSet που αποθηκεύεται</summary>
         protected abstract void onStoreDataFile(OnStoreDataFileArgs args);
 
@@ -129,5 +156,112 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
         protected virtual void onFillSolutionCompleted()
         {
         }
+        #endregion
+
+        #region Private methods
+        /// <summary>Τα DataSet του τεύχους: πρώτο τα στοιχεία του (FileName), μετά τα αρχεία δεδομένων</summary>
+        private List<DataSet> pGetSolutionDataList()
+        {
+            List<DataSet> list = new List<DataSet>();
+            list.Add(p_solutionData);
+            list.AddRange(p_solutionDataList);
+            list.AddRange(new DataSet[] { p_data, p_solutionPhotosData, p_solutionDocumentsData, p_solutionMediasData, p_solutionDrawingsData });
+            list.RemoveAll(data => data == null);
+            return list;
+        }
+
+        /// <summary>Τα DataSet του έργου: πρώτο τα στοιχεία του (FileName), μετά τα αρχεία δεδομένων</summary>
+        private List<DataSet> pGetProjectDataList()
+        {
+            List<DataSet> list = new List<DataSet>();
+            list.Add(p_projectData);
+            list.AddRange(p_projectDataList);
+            list.AddRange(new DataSet[] { p_projectPhotosData, p_projectDocumentsData, p_projectMediasData, p_projectDrawingsData });
+            list.RemoveAll(data => data == null);
+            return list;
+        }
+
+        private void pClear(List<DataSet> list)
+        {
+            foreach (DataSet data in list)
+            {
+                data.Clear();
+            }
+        }
+
+        /// <summary>Διαβάζει τα DataSet από το αρχείο zip του info (οι φάκελοι των συνημμένων αρχείων είναι του info)</summary>
+        private void pFill(SolutionPathInfo info, List<DataSet> list)
+        {
+            SolutionPathInfo solutionInfo = p_solutionInfo;
+            p_solutionInfo = info;
+            try
+            {
+                this.pClear(list);
+                if (File.Exists(info.ZipFileName))
+                {
+                    new SolutionDataBaseDA().SelectDataList(info.ZipFileName, new List<DataSet>(list));
+                }
+                foreach (DataSet data in list)
+                {
+                    this.onRetrieveDataFile(new OnRetrieveDataFileArgs(data));
+                }
+            }
+            finally
+            {
+                p_solutionInfo = solutionInfo;
+            }
+        }
+
+        /// <summary>Γράφει τα DataSet στα αρχεία του info και τα συμπιέζει στο αρχείο zip του (οι φάκελοι των συνημμένων αρχείων είναι του info)</summary>
+        private void pWrite(SolutionPathInfo info, List<DataSet> list)
+        {
+            SolutionPathInfo solutionInfo = p_solutionInfo;
+            p_solutionInfo = info;
+            try
+            {
+                Directory.CreateDirectory(info.WorkingPathName);
+                for (int i = 0; i < list.Count; i++)
+                {
+                    this.onStoreDataFile(new OnStoreDataFileArgs(list[i]));
+                    list[i].WriteXml(i == 0 ? info.FileName : info.get_AppDataFileName(i - 1));
+                }
+                new SolutionDataBaseDA().UpdateData(info, list.GetRange(1, list.Count - 1), false);
+            }
+            finally
+            {
+                p_solutionInfo = solutionInfo;
+            }
+        }
+
+        private void pUpdate(SolutionPathInfo info, List<DataSet> list)
+        {
+            this.pWrite(info, list);
+            foreach (DataSet data in list)
+            {
+                data.AcceptChanges();
+            }
+        }
+
+        /// <summary>Περνά τις αλλαγές των φωτογραφιών, εγγράφων, μέσων και σχεδίων από το τεύχος στο έργο ή αντίστροφα</summary>
+        private void pSynchronize(bool toSolution)
+        {
+            DataSet[] solutionData = new DataSet[] { p_solutionPhotosData, p_solutionDocumentsData, p_solutionMediasData, p_solutionDrawingsData };
+            DataSet[] projectData = new DataSet[] { p_projectPhotosData, p_projectDocumentsData, p_projectMediasData, p_projectDrawingsData };
+            for (int i = 0; i < solutionData.Length; i++)
+            {
+                if (solutionData[i] != null && projectData[i] != null)
+                {
+                    if (toSolution)
+                    {
+                        solutionData[i].Merge(projectData[i]);
+                    }
+                    else
+                    {
+                        projectData[i].Merge(solutionData[i]);
+                    }
+                }
+            }
+        }
+        #endregion
     }
 }
