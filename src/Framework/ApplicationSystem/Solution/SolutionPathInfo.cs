@@ -73,6 +73,16 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
         }
 
         /// <summary>
+        /// Οι ίδιες πληροφορίες με άλλο αρχείο zip (π.χ. αντίγραφο ασφαλείας του τεύχους)
+        /// </summary>
+        public SolutionPathInfo WithZipFileName(string zipFileName)
+        {
+            SolutionPathInfo info = (SolutionPathInfo)this.MemberwiseClone();
+            info.m_zipFileName = zipFileName;
+            return info;
+        }
+
+        /// <summary>
         /// Το αρχείο δεδομένων με αριθμό index (indexed property της VB)
         /// </summary>
         public string get_AppDataFileName(int index)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Net.Mail;
 
 using ZenreDor.Building;
 
@@ -132,14 +133,16 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
             return Path.Combine(Path.GetDirectoryName(p_solutionInfo.ZipFileName), string.Format("{0}_{1:yyyyMMdd_HHmmss}.zip", Path.GetFileNameWithoutExtension(p_solutionInfo.ZipFileName), DateTime.Now));
         }
 
+        /// <summary>Στέλνει την αναφορά προβλήματος του τεύχους στο e-mail που δίνει ο χρήστης</summary>
         public void SendToEmail(SupportEventArgs args)
         {
-            throw new NotImplementedException();
+            this.pSendReport(args.EmailAddress);
         }
 
+        /// <summary>Στέλνει την αναφορά προβλήματος του τεύχους στη θυρίδα fax της υποστήριξης</summary>
         public void SendToPriveVex(SupportEventArgs args)
         {
-            throw new NotImplementedException();
+            this.pSendReport(SupportSettings.SUPPORT_ADDRESS);
         }
         #endregion
 
@@ -260,6 +263,21 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
                         projectData[i].Merge(solutionData[i]);
                     }
                 }
+            }
+        }
+
+        /// <summary>Στέλνει με e-mail το αντίγραφο ασφαλείας του τεύχους ως αναφορά προβλήματος</summary>
+        private void pSendReport(string address)
+        {
+            using (MailMessage message = new MailMessage(SupportSettings.SENDER_ADDRESS, address))
+            using (SmtpClient client = new SmtpClient(SupportSettings.SMTP_HOST, SupportSettings.SMTP_PORT))
+            {
+                string fileName = this.GetZipBackupFileName();
+                this.pWrite(p_solutionInfo.WithZipFileName(fileName), this.pGetSolutionDataList());
+                message.Subject = Path.GetFileName(p_solutionInfo.ZipFileName);
+                message.Body = p_solutionInfo.ZipFileName;
+                message.Attachments.Add(new Attachment(fileName));
+                client.Send(message);
             }
         }
         #endregion

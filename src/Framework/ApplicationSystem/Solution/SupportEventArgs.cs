@@ -7,5 +7,7 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution.Suppo
     /// </summary>
     public class SupportEventArgs : EventArgs
     {
+        /// <summary>Η διεύθυνση e-mail που δίνει ο χρήστης για την αναφορά</summary>
+        public string EmailAddress { get; set; }
     }
 }
