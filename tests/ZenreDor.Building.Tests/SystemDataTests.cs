@@ -127,7 +127,7 @@ namespace ZenreDor.Building.Tests
             dsDrawings drawings = new DrawingsDA().SelectSystemData(new dsDrawings(), drawingsSystem);
 
             Assert.Equal(new[] { "Κάτοψη" }, namesOf(drawings.DrawingTypes));
-            Assert.Equal(18, Directory.GetFiles(PathResolver.DataPath, "*.ctdatabase", SearchOption.AllDirectories).Length);
+            Assert.Equal(19, Directory.GetFiles(PathResolver.DataPath, "*.ctdatabase", SearchOption.AllDirectories).Length);
             string[] stored = Directory.GetFiles(PathResolver.UserDataPath, "*.ctdatabase", SearchOption.AllDirectories)
                 .Select(file => file.Substring(PathResolver.UserDataPath.Length + 1).Replace('\\', '/')).OrderBy(file => file, StringComparer.Ordinal).ToArray();
             Assert.Equal(new[] {
