@@ -24,7 +24,7 @@ namespace ZenreDor.Building.Tests
         private static string makeArea(string root)
         {
             string area = Path.Combine(root, "Projects");
-            string programFolder = Path.Combine(area, "Alpha.fpl", "building");
+            string programFolder = Path.Combine(area, "Alpha.fpl", "Building");
             Directory.CreateDirectory(programFolder);
             Directory.CreateDirectory(Path.Combine(area, "Beta.fpl"));
             Directory.CreateDirectory(Path.Combine(area, "Notes"));
@@ -70,7 +70,7 @@ namespace ZenreDor.Building.Tests
                 Assert.Equal(2, row.Level);
                 Assert.Equal(byName(data, "Alpha").ID, row.FolderItemID);
                 Assert.Equal(system.FolderItemSolutionKinds.First().ID, row.FolderItemSolutionKindID);
-                Assert.Equal("building", row.ProgramKey);
+                Assert.Equal("Building", row.ProgramKey);
                 Assert.Equal(solution + ".bld", row.Path);
                 Assert.True(File.Exists(row.FullPath));
             }
