@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -11,11 +12,12 @@ namespace ZenreDor.Building.Tests
 {
     public class FolderItemsTests
     {
-        /// <summary>A new temp root; the data folder holds a copy of the shipped data.</summary>
+        /// <summary>A new temp root; the data folder holds a copy of the shipped data, the user folder (system database) is empty.</summary>
         private static string setFolders()
         {
             string root = Path.Combine(Path.GetTempPath(), "FolderItemsTests", Guid.NewGuid().ToString("N"));
             PathResolver.DataPath = Path.Combine(root, "data");
+            PathResolver.UserDataPath = Path.Combine(root, "user");
             new FileHelper().CopyDirectory(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data"), PathResolver.DataPath, true, true);
             return root;
         }
@@ -77,7 +79,7 @@ namespace ZenreDor.Building.Tests
         }
 
         [Fact]
-        public void SelectItemsLeavesTheDataWhenTheListsOrTheFolderItemAreMissing()
+        public void SelectItemsLeavesTheDataWhenTheListsOrTheStoredItemsAreEmpty()
         {
             string root = setFolders();
             string area = makeArea(root);
@@ -124,6 +126,48 @@ namespace ZenreDor.Building.Tests
             Assert.Same(data, da.Update(da.SelectLists(data, PolisDataConnectionKinds.Web), PolisDataConnectionKinds.Web));
             Assert.Equal(".web", data.FolderItemSolutionKinds.First().ProgramExtension);
             Assert.Equal(".bld2", da.SelectLists(new dsFoldersSystem(), PolisDataConnectionKinds.FileSystem).FolderItemSolutionKinds.First().ProgramExtension);
+        }
+
+        [Fact]
+        public void SystemListsRoundTripThroughTheSystemDatabase()
+        {
+            setFolders();
+            FolderItemsSystemDA da = new FolderItemsSystemDA();
+            dsFoldersSystem data = da.SelectLists(new dsFoldersSystem(), PolisDataConnectionKinds.SQLServer);
+            Assert.Equal(3, data.FolderItemKinds.Count);
+            Assert.Equal(1, data.FolderItemDataFileKinds.Rows.Count);
+            data.FolderItemSolutionKinds.First().ProgramExtension = ".bld2";
+            data.FolderItemKinds.First(row => row.IsProject).Delete();
+
+            da.Update(data, PolisDataConnectionKinds.SQLServer);
+            dsFoldersSystem stored = da.SelectLists(new dsFoldersSystem(), PolisDataConnectionKinds.SQLServer);
+
+            Assert.Equal(".bld2", stored.FolderItemSolutionKinds.First().ProgramExtension);
+            Assert.Equal(new[] { "Λύση", "Φάκελος" }, stored.FolderItemKinds.Select(row => row.Name).OrderBy(name => name).ToArray());
+        }
+
+        [Fact]
+        public void ItemsAreStoredInTheSystemDatabaseAndSelectedBySolutionKindOrHierarchy()
+        {
+            string root = setFolders();
+            dsFoldersSystem system = new FolderItemsSystemDA().SelectLists(new dsFoldersSystem(), PolisDataConnectionKinds.SQLServer);
+            dsFolders data = selectArea(makeArea(root), system);
+            foreach (dsFolders.FolderItemsRow row in data.FolderItems)
+            {
+                row.SetAdded();
+            }
+            Guid sol2 = byName(data, "Sol2").ID;
+            data.FolderItemDataFiles.Rows.Add(Guid.NewGuid(), sol2, "Κάτοψη", "plan.dwg");
+            data.FolderItemDataFiles.Rows.Add(Guid.NewGuid(), byName(data, "Sol1").ID, "Τομή", "section.dwg");
+            FolderItemsDA da = new FolderItemsDA();
+
+            da.Update(data, null, PolisDataConnectionKinds.SQLServer);
+
+            Assert.Equal(5, da.SelectItems(system.FolderItemSolutionKinds.First().ID, null, new dsFolders(), null, PolisDataConnectionKinds.SQLServer).FolderItems.Count);
+            Assert.Equal(new[] { "Alpha", "Beta", "Projects" }, da.SelectItems(Guid.NewGuid(), null, new dsFolders(), null, PolisDataConnectionKinds.SQLServer).FolderItems.Select(row => row.Name).OrderBy(name => name).ToArray());
+            dsFolders item = da.SelectItems(sol2, null, new dsFolders(), PolisDataConnectionKinds.SQLServer);
+            Assert.Equal(new[] { "Alpha", "Projects", "Sol2" }, item.FolderItems.Select(row => row.Name).OrderBy(name => name).ToArray());
+            Assert.Equal(new object[] { "plan.dwg" }, item.FolderItemDataFiles.Rows.Cast<DataRow>().Select(row => row["FileName"]).ToArray());
         }
     }
 }
