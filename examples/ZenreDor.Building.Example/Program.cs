@@ -58,7 +58,7 @@ namespace ZenreDor.Building.Example
             Console.WriteLine("Construction element kinds: {0}", handler.BuildingsSystemData.ConstructionElementKinds.Count);
 
             Console.WriteLine("Folder tree of {0}:", areaFolder);
-            dsFolders folders = new FolderItemsDA().SelectItems(kind.ID, areaFolder, new dsFolders(), foldersSystem, PolisDataConnectionKinds.FileSystem);
+            dsFolders folders = new FolderItemsDA().SelectItems(kind.ID, areaFolder + Path.DirectorySeparatorChar, new dsFolders(), foldersSystem, PolisDataConnectionKinds.FileSystem);
             foreach (dsFolders.FolderItemsRow item in folders.FolderItems.Rows)
             {
                 Console.WriteLine("{0}{1} ({2})", new string(' ', 2 * item.Level), item.Name, item.FolderItemKindName);
