@@ -7,9 +7,10 @@ namespace Microsoft.VisualBasic.CompilerServices
     /// <summary>VB conversions (CStr, CInt, CBool).</summary>
     public static class Conversions
     {
-        /// <summary>CStr: null stays null, a string as is, DBNull gives "", anything else its text in the current culture.</summary>
+        /// <summary>CStr: null stays null, a string as is, DBNull is not valid (InvalidCastException), anything else its text in the current culture.</summary>
         public static string ToString(object value)
         {
+            if (value is DBNull) throw new InvalidCastException("Conversion from type 'DBNull' to type 'String' is not valid.");
             return value == null ? null : Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 

@@ -8,9 +8,7 @@ namespace Microsoft.VisualBasic
     public enum CompareMethod
     {
         /// <summary>Ordinal, case-sensitive.</summary>
-        Binary = 0,
-        /// <summary>Current culture, case-insensitive.</summary>
-        Text = 1
+        Binary = 0
     }
 
     /// <summary>String functions of VB.</summary>
@@ -37,11 +35,10 @@ namespace Microsoft.VisualBasic
             if (expression == null || start > expression.Length) return null;
             string text = expression.Substring(start - 1);
             if (string.IsNullOrEmpty(find) || count == 0) return text;
-            StringComparison comparison = compare == CompareMethod.Text ? StringComparison.CurrentCultureIgnoreCase : StringComparison.Ordinal;
             StringBuilder result = new StringBuilder();
             int pos = 0;
             int found;
-            while (count != 0 && (found = text.IndexOf(find, pos, comparison)) >= 0)
+            while (count != 0 && (found = text.IndexOf(find, pos, StringComparison.Ordinal)) >= 0)
             {
                 result.Append(text, pos, found - pos).Append(replacement);
                 pos = found + find.Length;
