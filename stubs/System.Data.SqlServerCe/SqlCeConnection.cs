@@ -13,8 +13,13 @@ namespace System.Data.SqlServerCe
         /// <summary>Engine for the database of a connection string "Data Source=file".</summary>
         public SqlCeEngine(string connectionString) { m_connectionString = connectionString; }
 
-        /// <summary>Creates the empty database file.</summary>
-        public void CreateDatabase() { SqliteConnection.CreateFile(FilePath(m_connectionString)); }
+        /// <summary>Creates the empty database file; refused when the file exists.</summary>
+        public void CreateDatabase()
+        {
+            string file = FilePath(m_connectionString);
+            if (File.Exists(file)) throw new IOException("The database file already exists: " + file);
+            SqliteConnection.CreateFile(file);
+        }
 
         /// <summary>Compacts the database (VACUUM).</summary>
         public void Shrink()
