@@ -1,6 +1,7 @@
 // A small replacement for SQL Server Compact's System.Data.SqlServerCe, which is Windows-only and cannot be had here; it hands on to SQLite (Mono.Data.Sqlite).
 using System.Collections.Generic;
 using System.Data.Common;
+using System.Globalization;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
@@ -14,8 +15,6 @@ namespace System.Data.SqlServerCe
         private SqlCeTransaction m_transaction;
         private SqliteCommand m_inner;
 
-        /// <summary>Empty command.</summary>
-        public SqlCeCommand() { }
         /// <summary>Command with its text.</summary>
         public SqlCeCommand(string commandText) { this.CommandText = commandText; }
         /// <summary>Command with its text and connection.</summary>
@@ -51,7 +50,7 @@ namespace System.Data.SqlServerCe
         /// <summary>Nothing to prepare.</summary>
         public override void Prepare() { }
         /// <inheritdoc/>
-        protected override DbParameter CreateDbParameter() { return new SqlCeParameter(); }
+        protected override DbParameter CreateDbParameter() { return new SqlCeParameter(null, null); }
 
         /// <summary>Runs the statement; the statements SQLite needs not (identity_insert, constraints) do nothing.</summary>
         public override int ExecuteNonQuery()
@@ -82,15 +81,14 @@ namespace System.Data.SqlServerCe
             m_inner = new SqliteCommand(sql, m_connection.Inner, m_transaction == null ? null : m_transaction.Inner);
             foreach (SqlCeParameter parameter in m_parameters)
             {
-                SqliteParameter p = new SqliteParameter(parameter.ParameterName, parameter.Value ?? DBNull.Value);
-                if (parameter.ExplicitDbType.HasValue) p.DbType = parameter.ExplicitDbType.Value;
-                m_inner.Parameters.Add(p);
+                object value = parameter.Value is DateTime ? SqlCeDialect.ToText((DateTime)parameter.Value) : parameter.Value ?? DBNull.Value;
+                m_inner.Parameters.Add(new SqliteParameter(parameter.ParameterName, value));
             }
             return m_inner;
         }
     }
 
-    /// <summary>Translates the SQL CE dialect that reaches the provider to SQLite's.</summary>
+    /// <summary>Translates the SQL CE dialect that reaches the provider to SQLite's; datetimes are kept as text in one shape, so that they compare by value.</summary>
     internal static class SqlCeDialect
     {
         private const RegexOptions m_options = RegexOptions.IgnoreCase | RegexOptions.CultureInvariant;
@@ -101,11 +99,13 @@ namespace System.Data.SqlServerCe
         private static readonly Regex m_tables = new Regex(@"\bINFORMATION_SCHEMA\.TABLES\b", m_options);
         private static readonly Regex m_trim = new Regex(@"\bdbo\.TRIM\s*\(\s*(" + m_literal + @"|[^,()]+?)\s*,\s*(?:" + m_literal + @"|[^,()]*)\)", m_options);
         private static readonly Regex m_plus = new Regex("(" + m_string + @")\s*\+|\+(?=\s*" + m_string + ")|" + m_literal, m_options);
+        private static readonly Regex m_datetime = new Regex(@"^'\d{4}-\d\d-\d\d \d\d:\d\d(?::\d\d(?:\.\d+)?)?'$");
         private static readonly Regex m_identity = new Regex(@"(\[[^\]]+\]|\w+)\s+int\s+IDENTITY\s*(?:\(\s*\d+\s*,\s*\d+\s*\))?([^,)]*)", m_options);
 
         /// <summary>The SQLite text for a SQL CE statement; empty for statements with nothing to do.</summary>
         internal static string Translate(string sql)
         {
+            sql = Regex.Replace(sql, m_literal, m => m_datetime.IsMatch(m.Value) && DateTime.TryParse(m.Value.Trim('\''), CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime value) ? "'" + ToText(value) + "'" : m.Value);
             sql = m_noOp.Replace(sql, string.Empty);
             sql = m_guid.Replace(sql, m => m.Groups[1].Value.ToLowerInvariant());
             sql = m_tables.Replace(sql, "(SELECT name COLLATE NOCASE AS TABLE_NAME, 'TABLE' AS TABLE_TYPE FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%')");
@@ -116,6 +116,9 @@ namespace System.Data.SqlServerCe
             foreach (string key in keys) sql = Regex.Replace(sql, @",\s*(?:constraint\s+\S+\s+)?" + key, string.Empty, m_options);
             return sql;
         }
+
+        /// <summary>The one text shape of a datetime, as bound and as written in a statement.</summary>
+        internal static string ToText(DateTime value) { return value.ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", CultureInfo.InvariantCulture); }
 
         // An identity primary key becomes SQLite's AUTOINCREMENT key (its PRIMARY KEY clause or constraint goes); other identities stay int.
         private static string identity(Match m, string sql, List<string> keys)

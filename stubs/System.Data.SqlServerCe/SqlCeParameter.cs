@@ -8,15 +8,11 @@ namespace System.Data.SqlServerCe
     /// <summary>A named value bound to a command (@name).</summary>
     public sealed class SqlCeParameter : DbParameter
     {
-        /// <summary>Empty parameter.</summary>
-        public SqlCeParameter() { }
         /// <summary>Parameter with name and value.</summary>
         public SqlCeParameter(string name, object value) { this.ParameterName = name; this.Value = value; }
 
-        internal DbType? ExplicitDbType { get; private set; }
-
-        /// <summary>The type; when not set, SQLite takes it from the value.</summary>
-        public override DbType DbType { get { return this.ExplicitDbType ?? DbType.Object; } set { this.ExplicitDbType = value; } }
+        /// <summary>Not used: SQLite takes the type from the value.</summary>
+        public override DbType DbType { get; set; }
         /// <summary>Input only.</summary>
         public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
         /// <summary>Not used.</summary>
@@ -33,8 +29,8 @@ namespace System.Data.SqlServerCe
         public override DataRowVersion SourceVersion { get; set; } = DataRowVersion.Current;
         /// <summary>The value.</summary>
         public override object Value { get; set; }
-        /// <summary>Forgets the type set.</summary>
-        public override void ResetDbType() { this.ExplicitDbType = null; }
+        /// <summary>Not used.</summary>
+        public override void ResetDbType() { }
     }
 
     /// <summary>The parameters of a command.</summary>

@@ -116,5 +116,22 @@ namespace ZenreDor.Building.Tests
             Assert.False(Dbfunctions.CheckConcurrency(TABLE, "ID", "Value", 3, "v1"));
             Assert.True(Dbfunctions.CheckConcurrency(TABLE, "ID", "Value", 3, "v0"));
         }
+
+        [Fact]
+        public void CheckConcurrencyComparesADateWrittenByInsertDataByValue()
+        {
+            SqlCEDatabaseHelper helper = new SqlCEDatabaseHelper("Data Source=" + Path.Combine(PathResolver.UserDataPath, "databases", "building", "systemData.sdf"));
+            DataSet data = new DataSet();
+            DataTable items = data.Tables.Add("FolderItems");
+            items.Columns.Add("ID", typeof(Guid));
+            items.Columns.Add("Created", typeof(DateTime));
+            Guid id = Guid.NewGuid();
+            items.Rows.Add(id, new DateTime(2026, 12, 10, 18, 56, 0));
+            helper.InsertData(data);
+
+            object created = helper.SelectData("SELECT Created FROM FolderItems WHERE ID = '" + id + "'").Rows[0]["Created"];
+            Assert.False(Dbfunctions.CheckConcurrency("FolderItems", "ID", "Created", id, created));
+            Assert.True(Dbfunctions.CheckConcurrency("FolderItems", "ID", "Created", id, new DateTime(2026, 12, 10, 18, 57, 0)));
+        }
     }
 }
