@@ -1,6 +1,7 @@
 using System;
 using System.Globalization;
 using System.IO;
+using System.IO.Compression;
 using Xunit;
 
 using ZenreDor.Common.IO;
@@ -77,6 +78,10 @@ namespace ZenreDor.Building.Tests
 
             handler.Solution.Rows.Add(1, "Α");
             handler.UpdateSolutionDatabase(false);
+            using (ZipArchive zip = ZipFile.Open(handler.DatabasePathInfo.ZipFileName, ZipArchiveMode.Update))
+            {
+                zip.CreateEntry("photos/"); // a folder entry, as archivers write them
+            }
             handler.Solution.Rows[0]["Name"] = "Β";
             handler.Solution.Rows.Add(2, "Γ");
             handler.RevertSolution();

@@ -16,6 +16,7 @@ using ZenreDor.Building.Persons;
 using ZenreDor.Building.Photos;
 using ZenreDor.Building.Photos.DataAccess;
 using ZenreDor.Common.IO;
+using ZenreDor.Data.DbHelper;
 
 namespace ZenreDor.Building.Tests
 {
@@ -71,6 +72,12 @@ namespace ZenreDor.Building.Tests
             assertShipped(data.PhotoTypes);
             assertShipped(data.Photos);
             assertShipped(new PhotosDA().selectData(new dsPhotos()).Photos);
+
+            // without a table name the rows go to the data set's first table
+            DataSet named = new DataSet();
+            named.Tables.Add("Types");
+            DbLoadHelper.Load(QueryTransfer.FindDataQuery("qryPhotoTypes"), named);
+            Assert.Equal(data.PhotoTypes.Count, Assert.Single(named.Tables.Cast<DataTable>()).Rows.Count);
         }
 
         [Fact]

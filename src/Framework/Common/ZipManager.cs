@@ -71,13 +71,21 @@ namespace ZenreDor.Common.Compression
             else
             {
                 Directory.CreateDirectory(this.DestinationFolder);
+                string root = Path.GetFullPath(this.DestinationFolder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 using (ZipArchive archive = ZipFile.OpenRead(this.SourceFile))
                 {
                     foreach (ZipArchiveEntry entry in archive.Entries)
                     {
-                        string target = Path.Combine(this.DestinationFolder, entry.FullName);
+                        string target = Path.GetFullPath(Path.Combine(root, entry.FullName));
+                        if (!target.StartsWith(root, System.StringComparison.Ordinal))
+                        {
+                            throw new IOException(string.Format("Zip entry '{0}' lies outside the folder '{1}'.", entry.FullName, root));
+                        }
                         Directory.CreateDirectory(Path.GetDirectoryName(target));
-                        entry.ExtractToFile(target, this.NoWarningOverwrite);
+                        if (entry.Name.Length > 0)
+                        {
+                            entry.ExtractToFile(target, this.NoWarningOverwrite);
+                        }
                     }
                 }
             }

@@ -35,7 +35,8 @@ namespace ZenreDor.Data.DbHelper
         /// </summary>
         public static DataSet Load(DataQueryInfo query, DataSet data)
         {
-            return Load(query, data ?? new DataSet(), DEFAULT_TABLE_NAME);
+            data = data ?? new DataSet();
+            return Load(query, data, data.Tables.Count > 0 ? data.Tables[0].TableName : DEFAULT_TABLE_NAME);
         }
 
         /// <summary>
@@ -77,12 +78,15 @@ namespace ZenreDor.Data.DbHelper
                         keys += (i == 0 ? string.Empty : " AND ") + "[" + table.PrimaryKey[i].ColumnName + "] = @o" + i;
                     }
 
+                    using (SqlCeCommand insertCommand = pCreateCommand("INSERT INTO [" + tableName + "] (" + columns + ") VALUES (" + values + ")", table, true, false, transaction))
+                    using (SqlCeCommand updateCommand = pCreateCommand("UPDATE [" + tableName + "] SET " + sets + " WHERE " + keys, table, true, true, transaction))
+                    using (SqlCeCommand deleteCommand = pCreateCommand("DELETE FROM [" + tableName + "] WHERE " + keys, table, false, true, transaction))
                     using (SqlCeDataAdapter adapter = new SqlCeDataAdapter())
                     {
                         adapter.AcceptChangesDuringUpdate = acceptChanges;
-                        adapter.InsertCommand = pCreateCommand("INSERT INTO [" + tableName + "] (" + columns + ") VALUES (" + values + ")", table, true, false, transaction);
-                        adapter.UpdateCommand = pCreateCommand("UPDATE [" + tableName + "] SET " + sets + " WHERE " + keys, table, true, true, transaction);
-                        adapter.DeleteCommand = pCreateCommand("DELETE FROM [" + tableName + "] WHERE " + keys, table, false, true, transaction);
+                        adapter.InsertCommand = insertCommand;
+                        adapter.UpdateCommand = updateCommand;
+                        adapter.DeleteCommand = deleteCommand;
                         adapter.Update(table);
                     }
                 }
