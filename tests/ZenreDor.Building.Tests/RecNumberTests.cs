@@ -78,6 +78,13 @@ namespace ZenreDor.Building.Tests
             // P0003 is free but its name N03 is in the database, and N04 is in the table
             Assert.Equal("P0005", row["RecNumber"]);
             Assert.Equal("N05", row["Name"]);
+
+            // numbering goes on after the last number, not from a gap below it
+            new SqlCEDatabaseHelper("Data Source=" + Path.Combine(PathResolver.UserDataPath, "databases", "building", "systemData.sdf")).ExecuteScript(new[] {
+                "INSERT INTO PhotoTypes (ID, RecNumber, Name, Value) VALUES (5, 'P0007', 'N07', 'v1')" });
+            new RecNumberGenerator().SetRecNumberName(TABLE, row, string.Empty, "P", "0000", "Name", "M", "00", null, string.Empty);
+            Assert.Equal("P0008", row["RecNumber"]);
+            Assert.Equal("M08", row["Name"]);
         }
 
         [Fact]

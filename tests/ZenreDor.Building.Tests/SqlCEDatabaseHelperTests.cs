@@ -99,6 +99,9 @@ namespace ZenreDor.Building.Tests
             SqlCEDatabaseHelper helper = new SqlCEDatabaseHelper("Data Source=" + path("system.sdf"));
 
             Assert.Equal(new[] { m_folder + "\\system.001.001.sql" }, helper.GetUpgradeFiles(path("system.sql"), "1.000", "1.002"));
+            File.WriteAllText(path("system.004.001.sql"), string.Empty);
+            File.WriteAllText(path("system.004.002.sql"), string.Empty);
+            Assert.Equal(2, helper.GetUpgradeFiles(path("system.sql"), "4.000", "4.002").Length);
             helper.CheckDatabase("system", path("system.sdf"), path("system.sql"), path("system.xml"), "1.001");
             Assert.Equal("1.001", helper.SelectData("SELECT Version FROM Versions").Rows[0][0]);
             Assert.Single(helper.SelectData("SELECT Code FROM Kinds").Columns);

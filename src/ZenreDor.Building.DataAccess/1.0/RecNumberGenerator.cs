@@ -193,7 +193,7 @@ namespace ZenreDor.Building
 				candidate = string.Format("{0}{1}", maskPrefix, Strings.Format(Conversions.ToInteger(number), maskNumeric));
 				if (table != null)
 				{
-					if (table.Select(string.Format("{0} = '{1}'", columnName, candidate), "", DataViewRowState.CurrentRows).Length > 0)
+					if (table.Select(string.Format("{0} = '{1}'", columnName, candidate.Replace("'", "''")), "", DataViewRowState.CurrentRows).Length > 0)
 					{
 						continue;
 					}
@@ -277,6 +277,11 @@ namespace ZenreDor.Building
 					nameCounter = 0;
 				}
 			}
+			else
+			{
+				recNumberCounter = Conversions.ToInteger(recNumber);
+				nameCounter = Conversions.ToInteger(recNumber);
+			}
 			string nameCandidate;
 			bool recNumberTaken;
 			int nameTaken;
@@ -286,12 +291,12 @@ namespace ZenreDor.Building
 				nameCounter = checked(nameCounter + 1);
 				candidate = string.Format("{0}{1}", recNumberMaskPrefix, Strings.Format(recNumberCounter, recNumberMaskNumeric));
 				nameCandidate = string.Format("{0}{1}", nameMaskPrefix, Strings.Format(nameCounter, nameMaskNumeric));
-				if (table == null || table.Select(string.Format("{0} = '{1}'", recNumberColumnName, candidate)).Length <= 0)
+				if (table == null || table.Select(string.Format("{0} = '{1}'", recNumberColumnName, candidate.Replace("'", "''"))).Length <= 0)
 					recNumberTaken = false;
 				else
 					recNumberTaken = true;
 				recNumberTaken = recNumberTaken | Dbfunctions.ΒάσηΈργωνΈλεγχοςΤιμές(tableName, recNumberColumnName, candidate);
-				if (table == null || table.Select(string.Format("{0} = '{1}'", nameColumnName, nameCandidate)).Length <= 0)
+				if (table == null || table.Select(string.Format("{0} = '{1}'", nameColumnName, nameCandidate.Replace("'", "''"))).Length <= 0)
 					nameTaken = 0;
 				else
 					nameTaken = 1;
@@ -334,7 +339,7 @@ namespace ZenreDor.Building
 				string format = "{0} = '{1}' And Not {2} = '{3}'";
 				object[] args = new object[4];
 				args[0] = columnName;
-				args[1] = recNumber;
+				args[1] = recNumber.Replace("'", "''");
 				args[2] = keyColumnName;
 				args[3] = RuntimeHelpers.GetObjectValue(keyValue);
 				if (source.Select(string.Format(format, args)).Length > 0)

@@ -155,9 +155,6 @@ namespace ZenreDor.Building.Folders
 				data.EnforceConstraints = false;
                 data = (dsFolders) DbLoadHelper.Load(qi, data, data.FolderItemDataFiles.TableName);
 			} 
-			catch
-            {
-			} 
 			finally 
 			{
 				data.EnforceConstraints = true;
@@ -205,9 +202,9 @@ namespace ZenreDor.Building.Folders
                 }
             }
             f = new Hashtable();
-            foreach (dsFolders.FolderItemsRow fi in folderItems.Rows)
+            foreach (dsFolders.FolderItemsRow fi in data.FolderItems.Rows)
             {
-                f.Add(fi.Path, fi.IsExpanded);
+                f.Add(fi.FullPath, fi.IsExpanded);
             }
             //
 	        // clean up
@@ -367,7 +364,7 @@ namespace ZenreDor.Building.Folders
                                     newRow.IsExpanded = Convert.ToBoolean(Interaction.IIf((f[programFileString] != null), f[programFileString], false));
 									folderItems.AddFolderItemsRow(newRow);
 
-                                    string acmProgramFile = fh.MakePath(areaFolderString, fpiString + "\\" + programFile + "\\" + fh.TrimExtension(Path.GetFileName(programFileString))) + solutionKindRow.ProgramExtension;
+                                    string acmProgramFile = fh.MakePath(areaFolderString, Path.GetFileName(fpiString) + "\\" + programDirString + "\\" + fh.TrimExtension(Path.GetFileName(programFileString))) + solutionKindRow.ProgramExtension;
                                     string[,] propertiesProgram = pGetProperties(acmProgramFile, true, true, false, true);
 									int prpUpperBound;
 									if (propertiesProgram == null)

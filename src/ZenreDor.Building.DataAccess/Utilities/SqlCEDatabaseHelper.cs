@@ -229,7 +229,7 @@ namespace ZenreDor.Building
             List<String> filtered = new List<string>();
 
             string fileName = string.Empty;
-            for (double version = oldVersion + 0.001; version <= newVersion; version += 0.001)
+            for (double version = Math.Round(oldVersion + 0.001, 3); version <= newVersion; version = Math.Round(version + 0.001, 3))
             {
                 fileName = string.Format("{0}\\{1}.{2}{3}",
                                                                          Path.GetDirectoryName(schemaFileName),
@@ -362,7 +362,7 @@ namespace ZenreDor.Building
 
                                                     case "System.DateTime":
                                                         {
-                                                            sValue = @"'" + Convert.ToDateTime(row[column.ColumnName]).ToString("yyyy-MM-dd HH:mm") + @"'";
+                                                            sValue = @"'" + Convert.ToDateTime(row[column.ColumnName]).ToString("yyyy-MM-dd HH:mm:ss") + @"'";
                                                         }
                                                         break;
 
@@ -416,13 +416,19 @@ namespace ZenreDor.Building
                         {
                             transaction.Rollback();
 
-                            // Re-Create All Foreign Key Relationships
-                            foreach (DataRelation relation in data.Relations)
+                            // Re-Create All Foreign Key Relationships (the rollback has already restored those dropped in the transaction)
+                            try
                             {
-                                ExecuteNonQuery(@"ALTER TABLE [" + relation.ChildTable.TableName + @"]" + System.Environment.NewLine +
-                                                @"ADD CONSTRAINT [" + relation.RelationName + @"]"+ System.Environment.NewLine +
-                                                @"FOREIGN KEY ([" + relation.ChildColumns[0].ColumnName + @"]) REFERENCES [" + relation.ParentTable.TableName + @"] ([" + relation.ParentColumns[0].ColumnName + @"]) ",
-                                                connection, null, null);
+                                foreach (DataRelation relation in data.Relations)
+                                {
+                                    ExecuteNonQuery(@"ALTER TABLE [" + relation.ChildTable.TableName + @"]" + System.Environment.NewLine +
+                                                    @"ADD CONSTRAINT [" + relation.RelationName + @"]"+ System.Environment.NewLine +
+                                                    @"FOREIGN KEY ([" + relation.ChildColumns[0].ColumnName + @"]) REFERENCES [" + relation.ParentTable.TableName + @"] ([" + relation.ParentColumns[0].ColumnName + @"]) ",
+                                                    connection, null, null);
+                                }
+                            }
+                            catch (Exception)
+                            {
                             }
 
                             throw new Exception(commandText.Substring(0, (commandText.Length > 512) ? 512 : (commandText.Length)) + System.Environment.NewLine + @"..." + System.Environment.NewLine + ex.Message);
