@@ -26,6 +26,7 @@ namespace ZenreDor.Building.Tests
             addDepartment(data, 3, "02", "8", 10);
 
             Assert.Equal(2, data.StandardDepartments.FindByPrimaryRecNumber(7)["ID"]);
+            Assert.Null(data.StandardDepartments.FindByPrimaryRecNumber(9));
             dsBuilding.StandardDepartmentsRow[] rows = data.StandardDepartments.FindByWorkforce(10);
             Assert.Equal(new object[] { 3, 1 }, new object[] { rows[0]["ID"], rows[1]["ID"] });
             Assert.Empty(data.StandardDepartments.FindByWorkforce(99));

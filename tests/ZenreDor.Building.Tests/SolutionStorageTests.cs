@@ -66,6 +66,11 @@ namespace ZenreDor.Building.Tests
             Assert.Equal(2, handler.PhotosData.PhotoTypes.Count);
             Assert.Equal("Άδεια", handler.DocumentsData.DocumentTypes.Rows[0]["Name"]);
             Assert.Equal("Βίντεο", handler.MediasData.MediaTypes.Rows[0]["Name"]);
+
+            // a storage area that can't be made fails the fill
+            Directory.Delete(Path.Combine(m_folder, "storage"), true);
+            File.WriteAllText(Path.Combine(m_folder, "storage"), string.Empty);
+            Assert.ThrowsAny<IOException>(() => handler.FillDataBase());
         }
 
         [Fact]

@@ -152,9 +152,10 @@ namespace ZenreDor.Building.Tests
             writeFile(original, PathResolver.DataPath, GeneralSystemDA.DATASOURCE_FILENAME, "1.8");
             dsGeneralLists stored = new dsGeneralLists();
             stored.GeographicalRegions.Rows.Add(1, "01", "Αττικη (παλιά)", true);
+            stored.GeographicalRegions.Rows.Add(3, "03", "Αποσυρμένη", true);
             stored.GeographicalRegions.Rows.Add(50, "50", "Του χρήστη", false);
 
-            // 1.7 -> 1.8: the user's rows stay, the system rows come from the original
+            // 1.7 -> 1.8: the user's rows stay, the system rows come from the original (a system row it no longer has goes)
             writeFile(stored, PathResolver.UserDataPath, GeneralSystemDA.DATASOURCE_FILENAME, "1.7");
             Assert.Equal(new[] { "Αττική", "Μακεδονία", "Του χρήστη" }, namesOf(new GeneralSystemDA().SelectSystemData(new dsGeneralLists()).GeographicalRegions));
             Assert.Equal("1.8", versionOf(storedFile));

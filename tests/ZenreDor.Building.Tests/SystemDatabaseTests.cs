@@ -72,6 +72,9 @@ namespace ZenreDor.Building.Tests
             assertShipped(data.PhotoTypes);
             assertShipped(data.Photos);
             assertShipped(new PhotosDA().selectData(new dsPhotos()).Photos);
+            assertShipped(new PhotosDA().selectData((dsPhotos.PhotosDataTable)null));
+            assertShipped(new PhotosDA().SelectSystemDBData((dsPhotos.PhotosDataTable)null));
+            assertShipped(new PhotosDA().SelectSystemDBData((dsPhotos.PhotoTypesDataTable)null));
 
             // without a table name the rows go to the data set's first table
             DataSet named = new DataSet();
@@ -112,16 +115,22 @@ namespace ZenreDor.Building.Tests
             MediaDA mediaDA = new MediaDA();
             dsMedia media = mediaDA.SelectSystemDBData(new dsMedia());
             assertShipped(media.MediaTypes);
+            assertShipped(mediaDA.SelectSystemDBData((dsMedia.MediaTypesDataTable)null));
             media.Media.Rows.Add(1, "0001", "Παρουσίαση", 1, @"media\0001.avi");
             mediaDA.UpdateDB(media);
             Assert.Equal(new[] { "Παρουσίαση" }, rows(new MediaDA().selectData(new dsMedia()).Media, "Name"));
+            Assert.Equal(new[] { "Παρουσίαση" }, rows(new MediaDA().selectData((dsMedia.MediaDataTable)null), "Name"));
+            Assert.Equal(new[] { "Παρουσίαση" }, rows(new MediaDA().SelectSystemDBData((dsMedia.MediaDataTable)null), "Name"));
 
             DocumentsDA documentsDA = new DocumentsDA();
             dsDocuments documents = documentsDA.SelectSystemDBData(new dsDocuments());
             assertShipped(documents.DocumentTypes);
+            assertShipped(documentsDA.SelectSystemDBData((dsDocuments.DocumentTypesDataTable)null));
             documents.Documents.Rows.Add(1, "0001", "Άδεια δόμησης", 1, @"documents\0001.pdf");
             documentsDA.UpdateDB(documents);
             Assert.Equal(new[] { "Άδεια δόμησης" }, rows(new DocumentsDA().selectData(new dsDocuments()).Documents, "Name"));
+            Assert.Equal(new[] { "Άδεια δόμησης" }, rows(new DocumentsDA().selectData((dsDocuments.DocumentsDataTable)null), "Name"));
+            Assert.Equal(new[] { "Άδεια δόμησης" }, rows(new DocumentsDA().SelectSystemDBData((dsDocuments.DocumentsDataTable)null), "Name"));
         }
 
         [Fact]
@@ -134,6 +143,9 @@ namespace ZenreDor.Building.Tests
             assertShipped(data.DrawingTypes);
             assertShipped(data.DrawingKinds);
             assertShipped(data.DrawingTypeLayers);
+            assertShipped(da.SelectSystemDBData((dsDrawings.DrawingTypesDataTable)null));
+            assertShipped(da.SelectSystemDBData((dsDrawings.DrawingKindsDataTable)null));
+            assertShipped(da.SelectSystemDBData((dsDrawings.DrawingTypeLayersDataTable)null));
             Assert.Equal("Κουφώματα", data.DrawingTypeLayers.FindByDrawingTypeIDTypeLayerID(1, 2)["Name"]);
 
             data.DrawingTypeLayers.Rows.Add(2, 1, "Άξονες", "AXES");
@@ -141,6 +153,8 @@ namespace ZenreDor.Building.Tests
             da.UpdateDB(data);
             dsDrawings again = new DrawingsDA().selectData(new dsDrawings());
             Assert.Equal(new[] { "Κάτοψη ισογείου" }, rows(again.Drawings, "Name"));
+            Assert.Equal(new[] { "Κάτοψη ισογείου" }, rows(new DrawingsDA().selectData((dsDrawings.DrawingsDataTable)null), "Name"));
+            Assert.Equal(new[] { "Κάτοψη ισογείου" }, rows(new DrawingsDA().SelectSystemDBData((dsDrawings.DrawingsDataTable)null), "Name"));
             Assert.Equal(3, new DrawingsDA().SelectSystemDBData(again.DrawingTypeLayers).Count);
         }
 
@@ -169,6 +183,7 @@ namespace ZenreDor.Building.Tests
             GeographicalRegionsDA da = new GeographicalRegionsDA();
             dsGeneralLists.GeographicalRegionsDataTable table = da.SelectGeographicalRegions(new dsGeneralLists().GeographicalRegions);
             assertShipped(table);
+            assertShipped(da.SelectGeographicalRegions(null));
 
             table.Rows[1]["Name"] = "Θεσσαλονίκη";
             da.UpdateGeographicalRegions((dsGeneralLists)table.DataSet);

@@ -52,6 +52,7 @@ namespace ZenreDor.Building.Documents.DataAccess
             if (table == null)
             {
                 ds = new dsDocuments();
+                table = ds.Documents;
             }
             else
             {
@@ -108,6 +109,7 @@ namespace ZenreDor.Building.Documents.DataAccess
             if (table == null)
             {
                 ds = new dsDocuments();
+                table = ds.Documents;
             }
             else
             {
@@ -138,6 +140,7 @@ namespace ZenreDor.Building.Documents.DataAccess
             if (table == null)
             {
                 ds = new dsDocuments();
+                table = ds.DocumentTypes;
             }
             else
             {

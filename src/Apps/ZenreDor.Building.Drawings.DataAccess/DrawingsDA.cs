@@ -57,6 +57,7 @@ namespace ZenreDor.Building.Drawings.DataAccess
             if (table == null)
             {
                 ds = new dsDrawings();
+                table = ds.Drawings;
             }
             else
             {
@@ -115,6 +116,7 @@ namespace ZenreDor.Building.Drawings.DataAccess
             if (table == null)
             {
                 ds = new dsDrawings();
+                table = ds.Drawings;
             }
             else
             {
@@ -145,6 +147,7 @@ namespace ZenreDor.Building.Drawings.DataAccess
             if (table == null)
             {
                 ds = new dsDrawings();
+                table = ds.DrawingTypes;
             }
             else
             {
@@ -175,6 +178,7 @@ namespace ZenreDor.Building.Drawings.DataAccess
             if (table == null)
             {
                 ds = new dsDrawings();
+                table = ds.DrawingKinds;
             }
             else
             {
@@ -205,6 +209,7 @@ namespace ZenreDor.Building.Drawings.DataAccess
             if (table == null)
             {
                 ds = new dsDrawings();
+                table = ds.DrawingTypeLayers;
             }
             else
             {

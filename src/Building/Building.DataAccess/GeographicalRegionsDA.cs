@@ -45,7 +45,7 @@ namespace ZenreDor.Building.DataAccess
             ds.GeographicalRegions.Clear();
             ds.AcceptChanges();
 
-            DbLoadHelper.Load(q, ds, table.TableName);
+            DbLoadHelper.Load(q, ds, ds.GeographicalRegions.TableName);
             
             table = ds.GeographicalRegions;
             ds.AcceptChanges();

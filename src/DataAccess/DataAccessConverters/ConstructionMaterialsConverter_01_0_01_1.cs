@@ -84,7 +84,7 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
                      for (int j = 0; j <= columnsWhithNullValues.Count - 1; j++)
                      {
                         col = columnsWhithNullValues[j];
-                        if (col.DefaultValue != null)
+                        if (col.DefaultValue != System.DBNull.Value)
                         {
                            row[col] = col.DefaultValue;
                         }

@@ -260,6 +260,7 @@ namespace ZenreDor.Building {
                 global::ZenreDor.Building.BuildingCommonDataBaseAbstract commonDb = this.p_commonDatabase;
 
                 commonDb.DebugWriteErrors();
+                throw;
             }
 			 
         }
@@ -294,6 +295,8 @@ namespace ZenreDor.Building {
             {
                 this.pStoreDataFile(this, privateArgs);
             }
+            args.Exception = privateArgs.Exception;
+            args.Completed = privateArgs.Completed;
 		}
 		
 		private void pStoreDataFile(BuildingDataBaseAbstract sender, BuildingDataBaseStoreFileArgs args)
@@ -356,6 +359,8 @@ namespace ZenreDor.Building {
             {
                 this.pRetrieveDataFile(this, privateArgs);
             }
+            args.Exception = privateArgs.Exception;
+            args.Completed = privateArgs.Completed;
 		}
 		
 		private void pRetrieveDataFile(BuildingDataBaseAbstract sender, BuildingDataBaseRetrieveFileArgs args)
@@ -784,7 +789,8 @@ namespace ZenreDor.Building {
                         if ((row.IsStoragePathNull() == false))
                         {
                             toDir = fileHlpr.NormalizePath(Path.GetDirectoryName(Strings.Replace(row.StoragePath, global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_NAME_STORAGE, storageRootFolder, 1, -1, Microsoft.VisualBasic.CompareMethod.Binary)), @"\");
-                            if ((Directory.Exists(toDir) == true))
+                            fromDir = Strings.Replace(Path.GetDirectoryName(row.StoragePath), global::ZenreDor.Building.BuildingDataBaseAbstract.FOLDER_FULL_NAME_DRAWINGS, this.p_solutionInfo.DrawingsPathName, 1, -1, Microsoft.VisualBasic.CompareMethod.Binary);
+                            if ((Directory.Exists(toDir) == true) && (Directory.Exists(fromDir) == true))
                             {
                                 try
                                 {

@@ -15,6 +15,10 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
 
         /// <summary>Τα δεδομένα που αποθηκεύονται</summary>
         public DataSet Data { get; private set; }
+        /// <summary>Τελείωσε η εργασία;</summary>
+        public bool Completed { get; set; }
+        /// <summary>Εξαίρεση που πιάστηκε</summary>
+        public Exception Exception { get; set; }
     }
 
     /// <summary>
@@ -29,5 +33,9 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
 
         /// <summary>Τα δεδομένα που διαβάστηκαν</summary>
         public DataSet Data { get; private set; }
+        /// <summary>Τελείωσε η εργασία;</summary>
+        public bool Completed { get; set; }
+        /// <summary>Εξαίρεση που πιάστηκε</summary>
+        public Exception Exception { get; set; }
     }
 }

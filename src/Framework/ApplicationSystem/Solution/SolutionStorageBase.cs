@@ -206,7 +206,12 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
                 }
                 foreach (DataSet data in list)
                 {
-                    this.onRetrieveDataFile(new OnRetrieveDataFileArgs(data));
+                    OnRetrieveDataFileArgs args = new OnRetrieveDataFileArgs(data);
+                    this.onRetrieveDataFile(args);
+                    if (args.Exception != null)
+                    {
+                        throw args.Exception;
+                    }
                 }
             }
             finally
@@ -225,7 +230,12 @@ namespace ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution
                 Directory.CreateDirectory(info.WorkingPathName);
                 for (int i = 0; i < list.Count; i++)
                 {
-                    this.onStoreDataFile(new OnStoreDataFileArgs(list[i]));
+                    OnStoreDataFileArgs args = new OnStoreDataFileArgs(list[i]);
+                    this.onStoreDataFile(args);
+                    if (args.Exception != null)
+                    {
+                        throw args.Exception;
+                    }
                     list[i].WriteXml(i == 0 ? info.FileName : info.get_AppDataFileName(i - 1));
                 }
                 new SolutionDataBaseDA().UpdateData(info, list.GetRange(1, list.Count - 1), false);

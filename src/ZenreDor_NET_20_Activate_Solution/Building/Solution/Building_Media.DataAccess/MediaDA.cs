@@ -37,7 +37,10 @@ namespace ZenreDor.Building.Media.DataAccess
         {
             dsMedia data;
             if (table == null)
+            {
                 data = new dsMedia();
+                table = data.Media;
+            }
             else
                 data = (dsMedia)table.DataSet;
 
@@ -82,7 +85,10 @@ namespace ZenreDor.Building.Media.DataAccess
         {
             dsMedia data;
             if (table == null)
+            {
                 data = new dsMedia();
+                table = data.MediaTypes;
+            }
             else
                 data = (dsMedia)table.DataSet;
 
@@ -106,7 +112,10 @@ namespace ZenreDor.Building.Media.DataAccess
         {
             dsMedia data;
             if (table == null)
+            {
                 data = new dsMedia();
+                table = data.Media;
+            }
             else
                 data = (dsMedia)table.DataSet;
 

@@ -37,7 +37,10 @@ namespace ZenreDor.Building.Photos.DataAccess
         {
             dsPhotos data;
             if (table == null)
+            {
                 data = new dsPhotos();
+                table = data.Photos;
+            }
             else
                 data = (dsPhotos)table.DataSet;
 
@@ -82,7 +85,10 @@ namespace ZenreDor.Building.Photos.DataAccess
         {
             dsPhotos data;
             if (table == null)
+            {
                 data = new dsPhotos();
+                table = data.PhotoTypes;
+            }
             else
                 data = (dsPhotos)table.DataSet;
 
@@ -106,7 +112,10 @@ namespace ZenreDor.Building.Photos.DataAccess
         {
             dsPhotos data;
             if (table == null)
+            {
                 data = new dsPhotos();
+                table = data.Photos;
+            }
             else
                 data = (dsPhotos)table.DataSet;
 

@@ -151,7 +151,7 @@ namespace ZenreDor.Building
                         zipManager.AddItem(dataFileName, "");
                         if (schemasIncluded)
                         {
-                            dataFileName = Strings.Replace(dataFileName, ".data", ".schema", 1, -1, CompareMethod.Binary);
+                            dataFileName = Strings.Replace(solutionInfo.get_AppDataFileName(i), ".data", ".schema", 1, -1, CompareMethod.Binary);
                             if (File.Exists(dataFileName))
                                 zipManager.AddItem(PathResolver.GetShortPathName(dataFileName), "");
                         }

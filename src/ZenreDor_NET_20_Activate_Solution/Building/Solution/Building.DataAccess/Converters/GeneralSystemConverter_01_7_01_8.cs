@@ -47,6 +47,7 @@ namespace ZenreDor.Building.DataAccess.Converters
                     solutionTable.AcceptChanges();
                     programTable.AcceptChanges();
                     programTable.Merge(solutionTable);
+                    programData.Tables[tableName].Clear();
                     programData.Tables[tableName].Merge(programTable);
                     programTable.Dispose();
                     solutionTable.Dispose();
