@@ -19,9 +19,15 @@ namespace ZenreDor.Building.Tests
             PathResolver.DataPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
             PathResolver.UserDataPath = root;
             Dbfunctions.ΒάσηΈργωνΈλεγχοςΤιμές(TABLE, "ID", 0); // the first query creates the database
-            new SqlCEDatabaseHelper("Data Source=" + Path.Combine(root, "databases", "building", "systemData.sdf")).ExecuteScript(new[] {
+            systemDatabase().ExecuteScript(new[] {
                 "INSERT INTO PhotoTypes (ID, RecNumber, Name, Value) VALUES (3, 'P0001', 'N03', 'v1')",
                 "INSERT INTO PhotoTypes (ID, RecNumber, Name, Value) VALUES (4, 'P0002', 'N01', 'v1')" });
+        }
+
+        // The system database of the user folder.
+        private static SqlCEDatabaseHelper systemDatabase()
+        {
+            return new SqlCEDatabaseHelper("Data Source=" + Path.Combine(PathResolver.UserDataPath, "databases", "building", "systemData.sdf"));
         }
 
         // An in-memory copy of the table's shape holding one row.
@@ -80,7 +86,7 @@ namespace ZenreDor.Building.Tests
             Assert.Equal("N05", row["Name"]);
 
             // numbering goes on after the last number, not from a gap below it
-            new SqlCEDatabaseHelper("Data Source=" + Path.Combine(PathResolver.UserDataPath, "databases", "building", "systemData.sdf")).ExecuteScript(new[] {
+            systemDatabase().ExecuteScript(new[] {
                 "INSERT INTO PhotoTypes (ID, RecNumber, Name, Value) VALUES (5, 'P0007', 'N07', 'v1')" });
             new RecNumberGenerator().SetRecNumberName(TABLE, row, string.Empty, "P", "0000", "Name", "M", "00", null, string.Empty);
             Assert.Equal("P0008", row["RecNumber"]);
@@ -127,7 +133,7 @@ namespace ZenreDor.Building.Tests
         [Fact]
         public void CheckConcurrencyComparesADateWrittenByInsertDataByValue()
         {
-            SqlCEDatabaseHelper helper = new SqlCEDatabaseHelper("Data Source=" + Path.Combine(PathResolver.UserDataPath, "databases", "building", "systemData.sdf"));
+            SqlCEDatabaseHelper helper = systemDatabase();
             DataSet data = new DataSet();
             DataTable items = data.Tables.Add("FolderItems");
             items.Columns.Add("ID", typeof(Guid));
