@@ -34,8 +34,8 @@ namespace ZenreDor.Building
         private const string PARAM_ΕΛΕΓΧΟΣΠΛΗΝΚΛΕΙΔΙΟΥΠΙΝΑΚΑ = "@ΈλεγχοςΠλήνΚλειδιούΠίνακα";
         private const string PARAM_ΤΙΜΗΠΕΔΙΟΥ = "@ΤιμήΠεδίου";
         private const string PARAM_TABLE_NAME = "@TableName";
-        private const string PARAM_KEY_VALUE = "@KeyColumn";
-        private const string PARAM_CONCURRENCY_VALUE = "@ConcurrencyColumn";
+        private const string PARAM_KEY_COLUMN = "@KeyColumn";
+        private const string PARAM_CONCURRENCY_COLUMN = "@ConcurrencyColumn";
         private const string PARAM_KEY_COLUMN_VALUE = "@KeyColumnValue";
         private const string PARAM_CONCURRENCY_COLUMN_VALUE = "@ConcurrencyColumnValue";
         private const string PARAM_ΦΙΛΤΡΟ = "@Φίλτρο";
@@ -331,8 +331,8 @@ namespace ZenreDor.Building
                 if (qi != null)
                 {
                     qi.DefaultQueryItem[PARAM_TABLE_NAME].Value = tableName;
-                    qi.DefaultQueryItem[PARAM_KEY_VALUE].Value = keyColumn;
-                    qi.DefaultQueryItem[PARAM_CONCURRENCY_VALUE].Value = concurrencyColumn;
+                    qi.DefaultQueryItem[PARAM_KEY_COLUMN].Value = keyColumn;
+                    qi.DefaultQueryItem[PARAM_CONCURRENCY_COLUMN].Value = concurrencyColumn;
                     qi.DefaultQueryItem[PARAM_KEY_COLUMN_VALUE].Value = RuntimeHelpers.GetObjectValue(keyValue);
                     qi.DefaultQueryItem[PARAM_CONCURRENCY_COLUMN_VALUE].Value = RuntimeHelpers.GetObjectValue(concurrencyValue);
 

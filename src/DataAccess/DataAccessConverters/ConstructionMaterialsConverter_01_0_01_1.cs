@@ -58,8 +58,8 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
 
       protected void setDefaultNumericValues(DataTable table, string[] ids)
       {
-         DataRow[] linqQuery = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
-         if (linqQuery.Length > 0)
+         DataRow[] rows = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
+         if (rows.Length > 0)
          {
             List<DataColumn> columns = new List<DataColumn>();
             columns =
@@ -70,20 +70,20 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
 
             for (int i = 0; i <= ids.Length - 1; i++)
             {
-               linqQuery = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
-               if (linqQuery.Length > 0)
+               rows = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
+               if (rows.Length > 0)
                {
-                  foreach (DataRow row in linqQuery)
+                  foreach (DataRow row in rows)
                   {
-                     List<DataColumn> columnsWhithNullValues = new List<DataColumn>();
-                     columnsWhithNullValues =
+                     List<DataColumn> columnsWithNullValues = new List<DataColumn>();
+                     columnsWithNullValues =
                         (from desiredColumns in columns
                          where row.IsNull(desiredColumns) == true
                          select desiredColumns).ToList();
 
-                     for (int j = 0; j <= columnsWhithNullValues.Count - 1; j++)
+                     for (int j = 0; j <= columnsWithNullValues.Count - 1; j++)
                      {
-                        col = columnsWhithNullValues[j];
+                        col = columnsWithNullValues[j];
                         if (col.DefaultValue != System.DBNull.Value)
                         {
                            row[col] = col.DefaultValue;
@@ -101,8 +101,8 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
 
       protected void setDefaultRefValues(DataTable table, string[] ids)
       {
-         DataRow[] linqQuery = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
-         if (linqQuery.Length > 0)
+         DataRow[] rows = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
+         if (rows.Length > 0)
          {
             List<DataColumn> columns = new List<DataColumn>();
             columns =
@@ -113,20 +113,20 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
 
             for (int i = 0; i <= ids.Length - 1; i++)
             {
-               linqQuery = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
-               if (linqQuery.Length > 0)
+               rows = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
+               if (rows.Length > 0)
                {
-                  foreach (DataRow row in linqQuery)
+                  foreach (DataRow row in rows)
                   {
-                     List<DataColumn> columnsWhithNullValues = new List<DataColumn>();
-                     columnsWhithNullValues =
+                     List<DataColumn> columnsWithNullValues = new List<DataColumn>();
+                     columnsWithNullValues =
                         (from desiredColumns in columns
                          where row.IsNull(desiredColumns) == true
                          select desiredColumns).ToList();
 
-                     for (int j = 0; j <= columnsWhithNullValues.Count - 1; j++)
+                     for (int j = 0; j <= columnsWithNullValues.Count - 1; j++)
                      {
-                        col = columnsWhithNullValues[j];
+                        col = columnsWithNullValues[j];
                         row[col] = row[0];
                      }
                   }

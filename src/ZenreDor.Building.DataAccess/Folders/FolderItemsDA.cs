@@ -28,7 +28,7 @@ namespace ZenreDor.Building.Folders
 
         private const string FOLDER_PROJECT_PATH_STRING_FORMAT = "{0}.fpl\\";
         private const string FOLDER_SOLUTION_PATH_STRING_FORMAT = "{0}{1}";
-        private const string FILENAME_FODLER_ITEMS = "FolderItemData.ctFolderItems";
+        private const string FILENAME_FOLDER_ITEMS = "FolderItemData.ctFolderItems";
 
 		public FolderItemsDA()
 		{
@@ -75,7 +75,7 @@ namespace ZenreDor.Building.Folders
 			{
 				case PolisDataConnectionKinds.FileSystem:
 					data.AcceptChanges();
-					data.FolderItems.WriteXml(string.Format(FOLDER_SOLUTION_PATH_STRING_FORMAT, tempFolderString, FILENAME_FODLER_ITEMS));
+					data.FolderItems.WriteXml(string.Format(FOLDER_SOLUTION_PATH_STRING_FORMAT, tempFolderString, FILENAME_FOLDER_ITEMS));
 					break;
 
 				case PolisDataConnectionKinds.SQLServer:
@@ -172,7 +172,7 @@ namespace ZenreDor.Building.Folders
 
 			string[] fpiArray = null;
             string programFile = null;
-            Hashtable f = null;
+            Hashtable expandedByPath = null;
 			Guid folderItemID;
             List<string> programFileNames;
             List<string> programDirNames;
@@ -201,10 +201,10 @@ namespace ZenreDor.Building.Folders
                     Array.Sort(fpiArray, new CaseInsensitiveReverseComparer());
                 }
             }
-            f = new Hashtable();
+            expandedByPath = new Hashtable();
             foreach (dsFolders.FolderItemsRow fi in data.FolderItems.Rows)
             {
-                f.Add(fi.FullPath, fi.IsExpanded);
+                expandedByPath.Add(fi.FullPath, fi.IsExpanded);
             }
             //
 	        // clean up
@@ -248,7 +248,7 @@ namespace ZenreDor.Building.Folders
             newRowFirst.ImageIndex = -1;
             newRowFirst.Index = folderItems.Count - 1;
             newRowFirst.Active = true;
-            newRowFirst.IsExpanded = Convert.ToBoolean(Interaction.IIf((f[newRowFirst.Path] != null), f[newRowFirst.Path], false));
+            newRowFirst.IsExpanded = Convert.ToBoolean(Interaction.IIf((expandedByPath[newRowFirst.Path] != null), expandedByPath[newRowFirst.Path], false));
             folderItems.AddFolderItemsRow(newRowFirst);
             //
 	        // sort out programFiles array
@@ -290,7 +290,7 @@ namespace ZenreDor.Building.Folders
 					newRow.ImageIndex = -1;
 					newRow.Index = folderItems.Count - 1;
 					newRow.Active = true;
-                    newRow.IsExpanded = Convert.ToBoolean(Interaction.IIf((f[fh.NormalizePath(fpiString, "\\")] != null), f[fh.NormalizePath(fpiString, "\\")], false));
+                    newRow.IsExpanded = Convert.ToBoolean(Interaction.IIf((expandedByPath[fh.NormalizePath(fpiString, "\\")] != null), expandedByPath[fh.NormalizePath(fpiString, "\\")], false));
                     folderItems.AddFolderItemsRow(newRow);
 
 					int indexProgram = 0;
@@ -361,7 +361,7 @@ namespace ZenreDor.Building.Folders
                                     newRow.ImageIndex = -1;
                                     newRow.Index = folderItems.Count - 1;
                                     newRow.Active = true;
-                                    newRow.IsExpanded = Convert.ToBoolean(Interaction.IIf((f[programFileString] != null), f[programFileString], false));
+                                    newRow.IsExpanded = Convert.ToBoolean(Interaction.IIf((expandedByPath[programFileString] != null), expandedByPath[programFileString], false));
 									folderItems.AddFolderItemsRow(newRow);
 
                                     string acmProgramFile = fh.MakePath(areaFolderString, Path.GetFileName(fpiString) + "\\" + programDirString + "\\" + fh.TrimExtension(Path.GetFileName(programFileString))) + solutionKindRow.ProgramExtension;
@@ -403,7 +403,7 @@ namespace ZenreDor.Building.Folders
         private dsFolders pSelectFolderItemFileSystem(Guid folderItemID, string tempFolderString, dsFolders data)
         {
 			dsFolders.FolderItemsDataTable folderItems = new dsFolders().FolderItems;
-			folderItems.ReadXml(string.Format(FOLDER_SOLUTION_PATH_STRING_FORMAT, tempFolderString, FILENAME_FODLER_ITEMS));
+			folderItems.ReadXml(string.Format(FOLDER_SOLUTION_PATH_STRING_FORMAT, tempFolderString, FILENAME_FOLDER_ITEMS));
 
 			dsFolders.FolderItemsRow[] rows = null;
 			Guid solutionRootFolderItemID;
@@ -437,7 +437,7 @@ namespace ZenreDor.Building.Folders
 			string keyname;
 			int i = 0;
 			string iniValue;
-			string[,] propertiesExline = new string[2, 101];
+			string[,] properties = new string[2, 101];
 
 			ini = new IniManager();
 			ini.IniRegister(iniFileName);
@@ -450,8 +450,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -460,8 +460,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 			}
@@ -474,8 +474,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -484,8 +484,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -494,8 +494,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -504,8 +504,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -514,8 +514,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -524,8 +524,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 			}
@@ -538,8 +538,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -548,8 +548,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -558,8 +558,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "0");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -568,8 +568,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "0");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 
@@ -578,8 +578,8 @@ namespace ZenreDor.Building.Folders
 				iniValue = ini.GetString(keyname, "0");
 				if ((excludeNull == false) | ((excludeNull == true) && (Strings.Len(iniValue) > 0)))
 				{
-					propertiesExline[0, i] = item;
-					propertiesExline[1, i] = iniValue;
+					properties[0, i] = item;
+					properties[1, i] = iniValue;
 					i = i + 1;
 				}
 			}
@@ -587,14 +587,14 @@ namespace ZenreDor.Building.Folders
 
 			if (i > 0)
 			{
-				propertiesExline = (string[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)propertiesExline, new string[2, i - 1 + 1]);
+				properties = (string[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)properties, new string[2, i - 1 + 1]);
 			}
 			else
 			{
-				propertiesExline = null;
+				properties = null;
 			}
 
-			return (string[,])propertiesExline;
+			return (string[,])properties;
 		}
         #region CaseInsensitiveReverseComparer class
 

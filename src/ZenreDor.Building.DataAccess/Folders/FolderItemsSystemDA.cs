@@ -29,13 +29,13 @@ namespace ZenreDor.Building.Folders
             switch (connectionKind)
 			{
                 case PolisDataConnectionKinds.FileSystem:
-                    string folderName = PathResolver.Resolve(DATASOURCE_FILENAME);
-                    if (File.Exists(folderName) == true)
+                    string fileName = PathResolver.Resolve(DATASOURCE_FILENAME);
+                    if (File.Exists(fileName) == true)
 					{
                         dsFoldersSystem temp = data;
                         data.Clear();
                         data.EnforceConstraints = false;
-                        data.ReadXml(folderName);
+                        data.ReadXml(fileName);
                         data.EnforceConstraints = true;
                         temp = null;
 					}
@@ -62,8 +62,8 @@ namespace ZenreDor.Building.Folders
             switch (connectionKind)
             {
                 case PolisDataConnectionKinds.FileSystem:
-                    string folderName = PathResolver.Resolve(DATASOURCE_FILENAME);
-                    data.WriteXml(folderName);
+                    string fileName = PathResolver.Resolve(DATASOURCE_FILENAME);
+                    data.WriteXml(fileName);
 
                     break;
 

@@ -270,13 +270,13 @@ namespace ZenreDor.Building
                             // Drop All Foreign Key Relationships
                             foreach (DataRelation relation in data.Relations)
                             {
-                                int position01 = tableNames.IndexOf(relation.ParentTable.TableName);
-                                int position02 = tableNames.IndexOf(relation.ChildTable.TableName);
+                                int parentPosition = tableNames.IndexOf(relation.ParentTable.TableName);
+                                int childPosition = tableNames.IndexOf(relation.ChildTable.TableName);
 
-                                if (position01 > position02)
+                                if (parentPosition > childPosition)
                                 {
-                                    tableNames.RemoveAt(position01);
-                                    tableNames.Insert(position02, relation.ParentTable.TableName);
+                                    tableNames.RemoveAt(parentPosition);
+                                    tableNames.Insert(childPosition, relation.ParentTable.TableName);
                                 }
 
                                 this.ExecuteNonQuery("alter table " + relation.ChildTable.TableName + " drop constraint " + relation.RelationName, connection, transaction, null);

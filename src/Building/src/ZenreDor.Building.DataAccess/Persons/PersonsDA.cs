@@ -10,8 +10,8 @@ namespace ZenreDor.Building.Persons
         private const string QUERYNAME_PERSONS_SELECT = "qryPersons";
         private const string QUERYNAME_PERSON_CONTACTS_SELECT = "qryPersonContacts";
         private const string QUERYNAME_PERSON_CONTACT_KINDS_SELECT = "qryPersonContactKinds";
-        private const string QUERYNAME_PERSON_USES_SELECT = "qryPersonRoles";
-        private const string QUERYNAME_PERSON_USE_KINDS_SELECT = "qryPersonRoleKinds";
+        private const string QUERYNAME_PERSON_ROLES_SELECT = "qryPersonRoles";
+        private const string QUERYNAME_PERSON_ROLE_KINDS_SELECT = "qryPersonRoleKinds";
         private const string QUERYNAME_FAMILY_STATUSES_SELECT = "qryFamilyStatuses";
         private const string QUERYNAME_NATIONALITIES_SELECT = "qryNationalities";
         private const string QUERYNAME_OCCUPATIONS_SELECT = "qryOccupations";
@@ -182,10 +182,10 @@ namespace ZenreDor.Building.Persons
                 data = (dsPersons)table.DataSet;
 
             ZenreDor.Data.DbHelper.DataQueryInfo q =
-                ZenreDor.Data.DbHelper.QueryTransfer.FindDataQuery(QUERYNAME_PERSON_USE_KINDS_SELECT);
+                ZenreDor.Data.DbHelper.QueryTransfer.FindDataQuery(QUERYNAME_PERSON_ROLE_KINDS_SELECT);
             if (q == null)
             {
-                throw new ApplicationException(String.Format("Query '{0}' not found.", QUERYNAME_PERSON_USE_KINDS_SELECT));
+                throw new ApplicationException(String.Format("Query '{0}' not found.", QUERYNAME_PERSON_ROLE_KINDS_SELECT));
             }
             table.Clear();
             table.AcceptChanges();
@@ -257,10 +257,10 @@ namespace ZenreDor.Building.Persons
                 data = (dsPersons)table.DataSet;
 
             ZenreDor.Data.DbHelper.DataQueryInfo q =
-                ZenreDor.Data.DbHelper.QueryTransfer.FindDataQuery(QUERYNAME_PERSON_USES_SELECT);
+                ZenreDor.Data.DbHelper.QueryTransfer.FindDataQuery(QUERYNAME_PERSON_ROLES_SELECT);
             if (q == null)
             {
-                throw new ApplicationException(String.Format("Query '{0}' not found.", QUERYNAME_PERSON_USES_SELECT));
+                throw new ApplicationException(String.Format("Query '{0}' not found.", QUERYNAME_PERSON_ROLES_SELECT));
             }
             table.Clear();
             table.AcceptChanges();
