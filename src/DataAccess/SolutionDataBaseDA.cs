@@ -43,7 +43,7 @@ namespace ZenreDor.Building
                 string[] files = (from name in System.IO.Directory.GetFiles(tempPath) orderby name descending select name).ToArray();
                 for (int i = 0; i <= files.Length - 1; i++)
                 {
-                    string fileName = (string)files[i];
+                    string fileName = files[i];
                     for (int j = dataList.Count - 1; j >= 0; j--)
                     {
                         DataSet data = dataList[j];
@@ -106,7 +106,7 @@ namespace ZenreDor.Building
                 {
                     using (DataSet tempData = new DataSet())
                     {
-                        fileName = (string)files[i];
+                        fileName = files[i];
                         if (System.IO.File.ReadAllText(fileName).TrimStart().Contains("<" + data.DataSetName + " ") == true)
                         {
                             using (StreamReader sr = new StreamReader(fileName))

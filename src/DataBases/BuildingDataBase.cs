@@ -63,8 +63,8 @@ namespace ZenreDor.Building
         /// </summary>
         protected override void onInitializeDatabase()
         {
-            ((DataSet)m_constructionCommonData).Merge(p_commonDatabase.ConstructionData);
-            ((DataSet)m_constructionCommonData).AcceptChanges();
+            m_constructionCommonData.Merge(p_commonDatabase.ConstructionData);
+            m_constructionCommonData.AcceptChanges();
         }
     }
 }

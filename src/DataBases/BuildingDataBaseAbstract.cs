@@ -308,21 +308,21 @@ namespace ZenreDor.Building {
                 {
                     if ((string.IsNullOrEmpty(dataStoragePath) == false))
                     {
-                        if ((object)args.Data is global::ZenreDor.Building.Photos.dsPhotos)
+                        if (args.Data is global::ZenreDor.Building.Photos.dsPhotos)
                         {
-					        this.onStoreData(dataStoragePath, ((global::ZenreDor.Building.Photos.dsPhotos)(object)(args.Data)));
+					        this.onStoreData(dataStoragePath, ((global::ZenreDor.Building.Photos.dsPhotos)args.Data));
                         }
-                        else if ((object)args.Data is global::ZenreDor.Building.Documents.dsDocuments)
+                        else if (args.Data is global::ZenreDor.Building.Documents.dsDocuments)
                         {
-					        this.onStoreData(dataStoragePath, ((global::ZenreDor.Building.Documents.dsDocuments)(object)(args.Data)));
+					        this.onStoreData(dataStoragePath, ((global::ZenreDor.Building.Documents.dsDocuments)args.Data));
                         }
-                        else if ((object)args.Data is global::ZenreDor.Building.Media.dsMedia)
+                        else if (args.Data is global::ZenreDor.Building.Media.dsMedia)
                         {
-					        this.onStoreData(dataStoragePath, ((global::ZenreDor.Building.Media.dsMedia)(object)(args.Data)));
+					        this.onStoreData(dataStoragePath, ((global::ZenreDor.Building.Media.dsMedia)args.Data));
                         }
-                        else if ((object)args.Data is global::ZenreDor.Building.Drawings.dsDrawings)
+                        else if (args.Data is global::ZenreDor.Building.Drawings.dsDrawings)
                         {
-                                this.onStoreData(dataStoragePath, ((global::ZenreDor.Building.Drawings.dsDrawings)(object)(args.Data)));
+                                this.onStoreData(dataStoragePath, ((global::ZenreDor.Building.Drawings.dsDrawings)args.Data));
                         }
                     }
                 }                
@@ -372,29 +372,29 @@ namespace ZenreDor.Building {
                 {
                     if ((string.IsNullOrEmpty(dataStoragePath) == false))
                     {
-                        if ((object)args.Data is global::ZenreDor.Building.Photos.dsPhotos)
+                        if (args.Data is global::ZenreDor.Building.Photos.dsPhotos)
                         {
-					        this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Photos.dsPhotos)(object)(args.Data)));
+					        this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Photos.dsPhotos)args.Data));
                         }
-                        else if ((object)args.Data is global::ZenreDor.Building.Documents.dsDocuments)
+                        else if (args.Data is global::ZenreDor.Building.Documents.dsDocuments)
                         {
-					        this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Documents.dsDocuments)(object)(args.Data)));
+					        this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Documents.dsDocuments)args.Data));
                         }
-                        else if ((object)args.Data is global::ZenreDor.Building.Media.dsMedia)
+                        else if (args.Data is global::ZenreDor.Building.Media.dsMedia)
                         {
-					        this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Media.dsMedia)(object)(args.Data)));
+					        this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Media.dsMedia)args.Data));
                         }
-                        else if ((object)args.Data is global::ZenreDor.Building.Drawings.dsDrawings)
+                        else if (args.Data is global::ZenreDor.Building.Drawings.dsDrawings)
                         {
-                            this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Drawings.dsDrawings)(object)(args.Data)));
+                            this.onRetrieveData(dataStoragePath, ((global::ZenreDor.Building.Drawings.dsDrawings)args.Data));
                         }
-                        else if ((object)args.Data is global::ZenreDor.Building.Projects.dsBuildingProject)
+                        else if (args.Data is global::ZenreDor.Building.Projects.dsBuildingProject)
                         {                            
-                            this.onRetrieveData(((global::ZenreDor.Building.Projects.dsBuildingProject)(object)(args.Data)));
+                            this.onRetrieveData(((global::ZenreDor.Building.Projects.dsBuildingProject)args.Data));
                         }
                         else
                         {
-                            base.onRetrieveDataFile(((global::ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution.OnRetrieveDataFileArgs)(object)(args.SourceArgs)));
+                            base.onRetrieveDataFile(((global::ZenreDor.Framework.ApplicationSystem.ApplicationManager.Solution.OnRetrieveDataFileArgs)args.SourceArgs));
                         }
                     };
                 }

@@ -93,7 +93,7 @@ namespace ZenreDor.Building {
 
             public StandardDepartmentsRow FindByPrimaryRecNumber(int primaryNumber) {
                 StandardDepartmentsRow[] depsRows = (StandardDepartmentsRow[])this.Select(string.Format("{0}='{1}'", this.PrimaryRecNumberColumn.ColumnName, primaryNumber), string.Format("{0}", this.RecNumberColumn.ColumnName), System.Data.DataViewRowState.CurrentRows);
-                return depsRows.Length > 0 ? ((StandardDepartmentsRow)depsRows[0]) : null;
+                return depsRows.Length > 0 ? depsRows[0] : null;
             }
 
             public StandardDepartmentsRow[] FindByWorkforce(int departmentNumber) {

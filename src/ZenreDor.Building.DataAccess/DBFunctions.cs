@@ -4,7 +4,6 @@ namespace ZenreDor.Building
 
     using System;
     using System.Data;
-    using System.Runtime.CompilerServices;
     using ZenreDor.Data;
     using ZenreDor.Data.DbHelper;
     using Microsoft.VisualBasic;
@@ -64,7 +63,7 @@ namespace ZenreDor.Building
                 πληροφορίες.DefaultQueryItem[PARAM_ΤΙΜΗΚΛΕΙΔΙΟΥ].Value = DBNull.Value;
                 πληροφορίες.DefaultQueryItem[PARAM_ΣΥΝΑΡΤΗΣΗ].Value = συνάρτηση;
                 πληροφορίες.DefaultQueryItem[PARAM_ΦΙΛΤΡΟ].Value = string.Empty;
-                σύνολοΈργα = (System.Data.DataSet)DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
+                σύνολοΈργα = DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
             }
             if (σύνολοΈργα.Tables[0].Rows.Count > 0)
             {
@@ -95,7 +94,7 @@ namespace ZenreDor.Building
                 πληροφορίες.DefaultQueryItem[PARAM_ΤΙΜΗΚΛΕΙΔΙΟΥ].Value = DBNull.Value;
                 πληροφορίες.DefaultQueryItem[PARAM_ΣΥΝΑΡΤΗΣΗ].Value = συνάρτηση;
                 πληροφορίες.DefaultQueryItem[PARAM_ΦΙΛΤΡΟ].Value = φίλτρο;
-                σύνολοΈργα = (System.Data.DataSet)DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
+                σύνολοΈργα = DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
             }
             if (σύνολοΈργα.Tables[0].Rows.Count > 0)
             {
@@ -127,7 +126,7 @@ namespace ZenreDor.Building
                 πληροφορίες.DefaultQueryItem[PARAM_ΣΥΝΑΡΤΗΣΗ].Value = συνάρτηση;
                 πληροφορίες.DefaultQueryItem[PARAM_ΕΛΕΓΧΟΣΠΛΗΝΚΛΕΙΔΙΟΥΠΙΝΑΚΑ].Value = έλεγχοςΠλήνΚλειδιούΠίνακα;
                 πληροφορίες.DefaultQueryItem[PARAM_ΦΙΛΤΡΟ].Value = string.Empty;
-                σύνολοΈργα = (System.Data.DataSet)DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
+                σύνολοΈργα = DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
             }
             if (σύνολοΈργα.Tables[0].Rows.Count > 0)
             {
@@ -159,7 +158,7 @@ namespace ZenreDor.Building
                 πληροφορίες.DefaultQueryItem[PARAM_ΣΥΝΑΡΤΗΣΗ].Value = συνάρτηση;
                 πληροφορίες.DefaultQueryItem[PARAM_ΕΛΕΓΧΟΣΠΛΗΝΚΛΕΙΔΙΟΥΠΙΝΑΚΑ].Value = έλεγχοςΠλήνΚλειδιούΠίνακα;
                 πληροφορίες.DefaultQueryItem[PARAM_ΦΙΛΤΡΟ].Value = φίλτρο;
-                σύνολοΈργα = (System.Data.DataSet)DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
+                σύνολοΈργα = DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
             }
             if (σύνολοΈργα.Tables[0].Rows.Count > 0)
             {
@@ -186,9 +185,9 @@ namespace ZenreDor.Building
             {
                 πληροφορίες.DefaultQueryItem[PARAM_ΟΝΟΜΑΠΗΓΗΣ].Value = tableName;
                 πληροφορίες.DefaultQueryItem[PARAM_ΟΝΟΜΑΠΕΔΙΟΥ].Value = όνομαΠεδίου;
-                πληροφορίες.DefaultQueryItem[PARAM_ΤΙΜΗΠΕΔΙΟΥ].Value = RuntimeHelpers.GetObjectValue(value);
+                πληροφορίες.DefaultQueryItem[PARAM_ΤΙΜΗΠΕΔΙΟΥ].Value = value;
                 πληροφορίες.DefaultQueryItem[PARAM_ΦΙΛΤΡΟ].Value = string.Empty;
-                σύνολοΈργα = (System.Data.DataSet)DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
+                σύνολοΈργα = DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
             }
             if (σύνολοΈργα.Tables[0].Rows.Count > 0)
             {
@@ -220,9 +219,9 @@ namespace ZenreDor.Building
             {
                 πληροφορίες.DefaultQueryItem[PARAM_ΟΝΟΜΑΠΗΓΗΣ].Value = tableName;
                 πληροφορίες.DefaultQueryItem[PARAM_ΟΝΟΜΑΠΕΔΙΟΥ].Value = όνομαΠεδίου;
-                πληροφορίες.DefaultQueryItem[PARAM_ΤΙΜΗΠΕΔΙΟΥ].Value = RuntimeHelpers.GetObjectValue(value);
+                πληροφορίες.DefaultQueryItem[PARAM_ΤΙΜΗΠΕΔΙΟΥ].Value = value;
                 πληροφορίες.DefaultQueryItem[PARAM_ΦΙΛΤΡΟ].Value = φίλτρο;
-                σύνολοΈργα = (System.Data.DataSet)DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
+                σύνολοΈργα = DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
             }
             if (σύνολοΈργα.Tables[0].Rows.Count > 0)
             {
@@ -257,7 +256,7 @@ namespace ZenreDor.Building
                 πληροφορίες.DefaultQueryItem[PARAM_ΚΛΕΙΔΙΕΛΕΓΧΟΣΤΙΜΕΣ].Value = κλειδίΈλεγχοςΤιμές;
                 πληροφορίες.DefaultQueryItem[PARAM_ΕΛΕΓΧΟΣΠΛΗΝΚΛΕΙΔΙΟΥΠΙΝΑΚΑ].Value = έλεγχοςΠλήνΚλειδιούΠίνακα;
                 πληροφορίες.DefaultQueryItem[PARAM_ΦΙΛΤΡΟ].Value = string.Empty;
-                σύνολοΈργα = (System.Data.DataSet)DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
+                σύνολοΈργα = DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
             }
             if (σύνολοΈργα.Tables[0].Rows.Count > 0)
             {
@@ -294,7 +293,7 @@ namespace ZenreDor.Building
                     πληροφορίες.DefaultQueryItem[PARAM_ΚΛΕΙΔΙΕΛΕΓΧΟΣΤΙΜΕΣ].Value = κλειδίΈλεγχοςΤιμές;
                     πληροφορίες.DefaultQueryItem[PARAM_ΕΛΕΓΧΟΣΠΛΗΝΚΛΕΙΔΙΟΥΠΙΝΑΚΑ].Value = έλεγχοςΠλήνΚλειδιούΠίνακα;
                     πληροφορίες.DefaultQueryItem[PARAM_ΦΙΛΤΡΟ].Value = φίλτρο;
-                    σύνολοΈργα = (System.Data.DataSet)DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
+                    σύνολοΈργα = DbLoadHelper.Load(πληροφορίες, σύνολοΈργα);
                 }
                 if (σύνολοΈργα.Tables[0].Rows.Count > 0)
                 {
@@ -333,8 +332,8 @@ namespace ZenreDor.Building
                     qi.DefaultQueryItem[PARAM_TABLE_NAME].Value = tableName;
                     qi.DefaultQueryItem[PARAM_KEY_COLUMN].Value = keyColumn;
                     qi.DefaultQueryItem[PARAM_CONCURRENCY_COLUMN].Value = concurrencyColumn;
-                    qi.DefaultQueryItem[PARAM_KEY_COLUMN_VALUE].Value = RuntimeHelpers.GetObjectValue(keyValue);
-                    qi.DefaultQueryItem[PARAM_CONCURRENCY_COLUMN_VALUE].Value = RuntimeHelpers.GetObjectValue(concurrencyValue);
+                    qi.DefaultQueryItem[PARAM_KEY_COLUMN_VALUE].Value = keyValue;
+                    qi.DefaultQueryItem[PARAM_CONCURRENCY_COLUMN_VALUE].Value = concurrencyValue;
 
                     return Conversions.ToBoolean(DbLoadHelper.Execute(qi, DbExecuteMode.ExecuteScalar));
                 }

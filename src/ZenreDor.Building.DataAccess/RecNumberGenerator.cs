@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Text;
 using ZenreDor.Data;
 using ZenreDor.Data.DbHelper;
@@ -322,12 +321,12 @@ namespace ZenreDor.Building
 
 		public bool ExistsRecNumber(string tableName, DataTable table, string recNumber, string keyColumnName, object keyValue)
 		{
-			return ExistsRecNumber(tableName, COLUMNNAME_ΚΩΔΙΚΟΣ, table, recNumber, keyColumnName, RuntimeHelpers.GetObjectValue(keyValue), string.Empty);
+			return ExistsRecNumber(tableName, COLUMNNAME_ΚΩΔΙΚΟΣ, table, recNumber, keyColumnName, keyValue, string.Empty);
 		}
 
 		public bool ExistsRecNumber(string tableName, string columnName, DataTable table, string recNumber, string keyColumnName, object keyValue)
 		{
-			return ExistsRecNumber(tableName, columnName, table, recNumber, keyColumnName, RuntimeHelpers.GetObjectValue(keyValue), string.Empty);
+			return ExistsRecNumber(tableName, columnName, table, recNumber, keyColumnName, keyValue, string.Empty);
 		}
 
 		public bool ExistsRecNumber(string tableName, string columnName, DataTable table, string recNumber, string keyColumnName, object keyValue, string φιλτρο)
@@ -341,7 +340,7 @@ namespace ZenreDor.Building
 				args[0] = columnName;
 				args[1] = recNumber.Replace("'", "''");
 				args[2] = keyColumnName;
-				args[3] = RuntimeHelpers.GetObjectValue(keyValue);
+				args[3] = keyValue;
 				if (source.Select(string.Format(format, args)).Length > 0)
 				{
 					foundInTable = 1;

@@ -356,37 +356,37 @@ namespace ZenreDor.Building
         public virtual void Initialize()
         {
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataPhotos != null)
+            if (this.m_dataPhotos != null)
             {
                 this.addCommonData(this.m_dataPhotos);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataDocuments != null)
+            if (this.m_dataDocuments != null)
             {
                 this.addCommonData(this.m_dataDocuments);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataMedia != null)
+            if (this.m_dataMedia != null)
             {
                 this.addCommonData(this.m_dataMedia);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataDrawings != null)
+            if (this.m_dataDrawings != null)
             {
                 this.addCommonData(this.m_dataDrawings);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataDrawingsSystem != null)
+            if (this.m_dataDrawingsSystem != null)
             {
                 this.addCommonData(this.m_dataDrawingsSystem);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataMasks != null)
+            if (this.m_dataMasks != null)
             {
                 this.addCommonData(this.m_dataMasks);
                 BuildingEntityMaskHolder.Initialize(this.m_dataMasks);
@@ -394,79 +394,79 @@ namespace ZenreDor.Building
 
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataGeneral != null)
+            if (this.m_dataGeneral != null)
             {
                 this.addCommonData(this.m_dataGeneral);
             }
 
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataPersons != null)
+            if (this.m_dataPersons != null)
             {
                 this.addCommonData(this.m_dataPersons);
             }
 
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataConstruction != null)
+            if (this.m_dataConstruction != null)
             {
                 this.addCommonData(this.m_dataConstruction);
             }
 
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataMaterials != null)
+            if (this.m_dataMaterials != null)
             {
                 this.addCommonData(this.m_dataMaterials);
             }
 
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataRichDocuments != null)
+            if (this.m_dataRichDocuments != null)
             {
                 this.addCommonData(this.m_dataRichDocuments);
             }
 
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataBuildingProject != null)
+            if (this.m_dataBuildingProject != null)
             {
                 this.addCommonData(this.m_dataBuildingProject);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataBuildingProjectOIS != null)
+            if (this.m_dataBuildingProjectOIS != null)
             {
                 this.addCommonData(this.m_dataBuildingProjectOIS);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataBuildingProjectDomisi != null)
+            if (this.m_dataBuildingProjectDomisi != null)
             {
                 this.addCommonData(this.m_dataBuildingProjectDomisi);
             }
 
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataBuildingDocuments != null)
+            if (this.m_dataBuildingDocuments != null)
             {
                 this.addCommonData(this.m_dataBuildingDocuments);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataBuildingDesign != null)
+            if (this.m_dataBuildingDesign != null)
             {
                 this.addCommonData(this.m_dataBuildingDesign);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataBuildingConstruction != null)
+            if (this.m_dataBuildingConstruction != null)
             {
                 this.addCommonData(this.m_dataBuildingConstruction);
             }
 
             // Dodaj  u kolekciju.
-            if ((object) this.m_dataBuildingTasks != null)
+            if (this.m_dataBuildingTasks != null)
             {
                 this.addCommonData(this.m_dataBuildingTasks);
             }
@@ -478,7 +478,7 @@ namespace ZenreDor.Building
         {
             // Za svaki definisani data set
             // Napravi objekat da bi radio nesto.
-            if ((object) this.m_dataPhotos != null)
+            if (this.m_dataPhotos != null)
             {
                 PhotosDA PhotosManagementDataManager = new PhotosDA();
 
@@ -486,7 +486,7 @@ namespace ZenreDor.Building
 
                 this.m_dataPhotos.AcceptChanges();
             }
-            if ((object) this.m_dataDocuments != null)
+            if (this.m_dataDocuments != null)
             {
                 DocumentsDA DocumentsManagementDataManager = new DocumentsDA();
 
@@ -494,7 +494,7 @@ namespace ZenreDor.Building
 
                 this.m_dataDocuments.AcceptChanges();
             }
-            if ((object) this.m_dataMedia != null)
+            if (this.m_dataMedia != null)
             {
                 MediaDA MediaManagementDataManager = new MediaDA();
 
@@ -502,7 +502,7 @@ namespace ZenreDor.Building
 
                 this.m_dataMedia.AcceptChanges();
             }
-            if ((object) this.m_dataDrawingsSystem != null)
+            if (this.m_dataDrawingsSystem != null)
             {
                 DrawingsSystemDA DrawingsSystemDA = new DrawingsSystemDA();
 
@@ -510,7 +510,7 @@ namespace ZenreDor.Building
 
                 this.m_dataDrawingsSystem.AcceptChanges();
             }
-            if ((object) this.m_dataDrawings != null)
+            if (this.m_dataDrawings != null)
             {
                 DrawingsDA DrawingsDA = new DrawingsDA();
 
@@ -519,7 +519,7 @@ namespace ZenreDor.Building
                 this.m_dataDrawings.AcceptChanges();
             }
 
-            if ((object) this.m_dataMasks != null)
+            if (this.m_dataMasks != null)
             {
                 MasksSystemDA ManagementDataManager = new MasksSystemDA();
 
@@ -527,7 +527,7 @@ namespace ZenreDor.Building
 
                 this.m_dataMasks.AcceptChanges();
             }
-            if ((object) this.m_dataGeneral != null)
+            if (this.m_dataGeneral != null)
             {
                 GeneralSystemDA GeneralSystemDA = new GeneralSystemDA();
 
@@ -537,7 +537,7 @@ namespace ZenreDor.Building
             }
 
 
-            if ((object) this.m_dataPersons != null)
+            if (this.m_dataPersons != null)
             {
                 PersonsDA PersonsDB = new PersonsDA();
 
@@ -545,7 +545,7 @@ namespace ZenreDor.Building
 
                 this.m_dataPersons.AcceptChanges();
             }
-            if ((object) this.m_dataConstruction != null)
+            if (this.m_dataConstruction != null)
             {
                 ConstructionsSystemDA ManagementDataManager = new ConstructionsSystemDA();
 
@@ -553,7 +553,7 @@ namespace ZenreDor.Building
 
                 this.m_dataConstruction.AcceptChanges();
             }
-            if ((object) this.m_dataMaterials != null)
+            if (this.m_dataMaterials != null)
             {
                 ConstructionMaterialsDA ConstructionMaterialsDB = new ConstructionMaterialsDA();
 
@@ -561,7 +561,7 @@ namespace ZenreDor.Building
 
                 this.m_dataMaterials.AcceptChanges();
             }
-            if ((object) this.m_dataRichDocuments != null)
+            if (this.m_dataRichDocuments != null)
             {
                 RichDocumentsSystemDA RichDocumentsManagementDataManager = new RichDocumentsSystemDA();
 
@@ -571,7 +571,7 @@ namespace ZenreDor.Building
             }
 
 
-            if ((object) this.m_dataBuildingProject != null)
+            if (this.m_dataBuildingProject != null)
             {
                 BuildingProjectSystemDA BuildingProjectManagementDataManager = new BuildingProjectSystemDA();
 
@@ -580,7 +580,7 @@ namespace ZenreDor.Building
                 this.m_dataBuildingProject.AcceptChanges();
             }
 
-            if ((object) this.m_dataBuildingProjectOIS != null)
+            if (this.m_dataBuildingProjectOIS != null)
             {
                 BuildingProjectOISSystemDA BuildingProjectOISManagementDataManager = new BuildingProjectOISSystemDA();
 
@@ -589,7 +589,7 @@ namespace ZenreDor.Building
                 this.m_dataBuildingProjectOIS.AcceptChanges();
             }
 
-            if ((object) this.m_dataBuildingProjectDomisi != null)
+            if (this.m_dataBuildingProjectDomisi != null)
             {
                 BuildingProjectDomisiSystemDA BuildingProjectDomisiManagementDataManager = new BuildingProjectDomisiSystemDA();
 
@@ -598,7 +598,7 @@ namespace ZenreDor.Building
                 this.m_dataBuildingProjectDomisi.AcceptChanges();
             }
 
-            if ((object) this.m_dataBuildingDocuments != null)
+            if (this.m_dataBuildingDocuments != null)
             {
                 BuildingDocumentsSystemDA BuildingDocumentsManagementDataManager = new BuildingDocumentsSystemDA();
 
@@ -607,7 +607,7 @@ namespace ZenreDor.Building
                 this.m_dataBuildingDocuments.AcceptChanges();
             }
 
-            if ((object) this.m_dataBuildingDesign != null)
+            if (this.m_dataBuildingDesign != null)
             {
                 BuildingDesignSystemDA BuildingDesignManagementDataManager = new BuildingDesignSystemDA();
 
@@ -617,7 +617,7 @@ namespace ZenreDor.Building
             }
 
 
-            if ((object) this.m_dataBuildingConstruction != null)
+            if (this.m_dataBuildingConstruction != null)
             {
                 BuildingConstructionSystemDA BuildingConstructionManagementDataManager = new BuildingConstructionSystemDA();
 
@@ -625,7 +625,7 @@ namespace ZenreDor.Building
 
                 this.m_dataBuildingConstruction.AcceptChanges();
             }
-            if ((object) this.m_dataBuildingTasks != null)
+            if (this.m_dataBuildingTasks != null)
             {
                 BuildingTasksSystemDA ManagementDataManager = new BuildingTasksSystemDA();
 
@@ -645,7 +645,7 @@ namespace ZenreDor.Building
             // Za svaki definisani data set
             // Napravi objekat da bi radio nesto.
 
-            if ((object) this.m_dataGeneral != null)
+            if (this.m_dataGeneral != null)
             {
                 GeneralSystemDA GeneralSystemDA = new GeneralSystemDA();
 
@@ -653,7 +653,7 @@ namespace ZenreDor.Building
 
                 this.m_dataGeneral.AcceptChanges();
             }
-            if ((object) this.m_dataPersons != null)
+            if (this.m_dataPersons != null)
             {
                 PersonsDA PersonsManagementDataManager = new PersonsDA();
 
@@ -661,7 +661,7 @@ namespace ZenreDor.Building
 
                 this.m_dataPersons.AcceptChanges();
             }
-            if ((object) this.m_dataDrawingsSystem != null)
+            if (this.m_dataDrawingsSystem != null)
             {
                 DrawingsSystemDA DrawingsSystemDA = new DrawingsSystemDA();
 
@@ -671,7 +671,7 @@ namespace ZenreDor.Building
             }
 
 
-            if ((object) this.m_dataConstruction != null)
+            if (this.m_dataConstruction != null)
             {
                 this.m_dataConstruction.AcceptChanges();
 
@@ -679,7 +679,7 @@ namespace ZenreDor.Building
 
                 ManagementDataManager.UpdateSystemData(this.m_dataConstruction);
             }
-            if ((object) this.m_dataMaterials != null)
+            if (this.m_dataMaterials != null)
             {
                 this.m_dataMaterials.AcceptChanges();
 
@@ -687,7 +687,7 @@ namespace ZenreDor.Building
 
                 ManagementDataManager.UpdateSystemData(this.m_dataMaterials);
             }
-            if ((object) this.m_dataRichDocuments != null)
+            if (this.m_dataRichDocuments != null)
             {
                 this.m_dataRichDocuments.AcceptChanges();
 
@@ -696,7 +696,7 @@ namespace ZenreDor.Building
                 ManagementDataManager.UpdateSystemData(this.m_dataRichDocuments);
             }
 
-            if ((object) this.m_dataBuildingProject != null)
+            if (this.m_dataBuildingProject != null)
             {
                 this.m_dataBuildingProject.AcceptChanges();
 
@@ -705,7 +705,7 @@ namespace ZenreDor.Building
                 BuildingProjectManagementDataManager.UpdateSystemData(this.m_dataBuildingProject);
             }
 
-            if ((object) this.m_dataBuildingProjectOIS != null)
+            if (this.m_dataBuildingProjectOIS != null)
             {
                 this.m_dataBuildingProjectOIS.AcceptChanges();
 
@@ -714,7 +714,7 @@ namespace ZenreDor.Building
                 BuildingProjectOISManagementDataManager.UpdateSystemData(this.m_dataBuildingProjectOIS);
             }
 
-            if ((object) this.m_dataBuildingProjectDomisi != null)
+            if (this.m_dataBuildingProjectDomisi != null)
             {
                 this.m_dataBuildingProjectDomisi.AcceptChanges();
 
@@ -723,7 +723,7 @@ namespace ZenreDor.Building
                 BuildingProjectDomisiManagementDataManager.UpdateSystemData(this.m_dataBuildingProjectDomisi);
             }
 
-            if ((object) this.m_dataBuildingDocuments != null)
+            if (this.m_dataBuildingDocuments != null)
             {
                 this.m_dataBuildingDocuments.AcceptChanges();
 
@@ -732,7 +732,7 @@ namespace ZenreDor.Building
                 BuildingDocumentsManagementDataManager.Update(this.m_dataBuildingDocuments);
             }
 
-            if ((object) this.m_dataBuildingDesign != null)
+            if (this.m_dataBuildingDesign != null)
             {
                 this.m_dataBuildingDesign.AcceptChanges();
 
@@ -742,7 +742,7 @@ namespace ZenreDor.Building
             }
 
 
-            if ((object) this.m_dataBuildingConstruction != null)
+            if (this.m_dataBuildingConstruction != null)
             {
                 this.m_dataBuildingConstruction.AcceptChanges();
 
@@ -751,7 +751,7 @@ namespace ZenreDor.Building
                 BuildingConstructionManagementDataManager.Update(this.m_dataBuildingConstruction);
             }
 
-            if ((object) this.m_dataBuildingTasks != null)
+            if (this.m_dataBuildingTasks != null)
             {
                 this.m_dataBuildingTasks.AcceptChanges();
 
@@ -770,7 +770,7 @@ namespace ZenreDor.Building
             // Za svaki definisani data set
             // Napravi objekat da bi radio nesto.
 
-            if ((object) this.m_dataGeneral != null
+            if (this.m_dataGeneral != null
                 && string.CompareOrdinal(this.m_dataGeneral.DataSetName, dataSetName) == 0)
             {
                 GeneralSystemDA GeneralSystemDA = new GeneralSystemDA();
@@ -780,7 +780,7 @@ namespace ZenreDor.Building
                 this.m_dataGeneral.AcceptChanges();
             }
 
-            if ((object) this.m_dataPersons != null
+            if (this.m_dataPersons != null
                 && string.CompareOrdinal(this.m_dataPersons.DataSetName, dataSetName) == 0)
             {
                 PersonsDA PersonsManagementDataManager = new PersonsDA();
@@ -789,7 +789,7 @@ namespace ZenreDor.Building
 
                 this.m_dataPersons.AcceptChanges();
             }
-            if ((object) this.m_dataDrawingsSystem != null
+            if (this.m_dataDrawingsSystem != null
                 && string.CompareOrdinal(this.m_dataDrawingsSystem.DataSetName, dataSetName) == 0)
             {
                 DrawingsSystemDA DrawingsSystemDA = new DrawingsSystemDA();
@@ -799,7 +799,7 @@ namespace ZenreDor.Building
                 this.m_dataDrawingsSystem.AcceptChanges();
             }
 
-            if ((object) this.m_dataConstruction != null
+            if (this.m_dataConstruction != null
                 && string.CompareOrdinal(this.m_dataConstruction.DataSetName, dataSetName) == 0)
             {
                 this.m_dataConstruction.AcceptChanges();
@@ -808,7 +808,7 @@ namespace ZenreDor.Building
 
                 ManagementDataManager.UpdateSystemData(this.m_dataConstruction);
             }
-            if ((object) this.m_dataMaterials != null
+            if (this.m_dataMaterials != null
                 && string.CompareOrdinal(this.m_dataMaterials.DataSetName, dataSetName) == 0)
             {
                 this.m_dataMaterials.AcceptChanges();
@@ -817,7 +817,7 @@ namespace ZenreDor.Building
 
                 ManagementDataManager.UpdateSystemData(this.m_dataMaterials);
             }
-            if ((object) this.m_dataRichDocuments != null
+            if (this.m_dataRichDocuments != null
                 && string.CompareOrdinal(this.m_dataRichDocuments.DataSetName, dataSetName) == 0)
             {
                 this.m_dataRichDocuments.AcceptChanges();
@@ -827,7 +827,7 @@ namespace ZenreDor.Building
                 ManagementDataManager.UpdateSystemData(this.m_dataRichDocuments);
             }
 
-            if ((object) this.m_dataBuildingProject != null
+            if (this.m_dataBuildingProject != null
                 && string.CompareOrdinal(this.m_dataBuildingProject.DataSetName, dataSetName) == 0)
             {
                 this.m_dataBuildingProject.AcceptChanges();
@@ -837,7 +837,7 @@ namespace ZenreDor.Building
                 BuildingProjectManagementDataManager.UpdateSystemData(this.m_dataBuildingProject);
             }
 
-            if ((object) this.m_dataBuildingProjectOIS != null
+            if (this.m_dataBuildingProjectOIS != null
                 && string.CompareOrdinal(this.m_dataBuildingProjectOIS.DataSetName, dataSetName) == 0)
             {
                 this.m_dataBuildingProjectOIS.AcceptChanges();
@@ -847,7 +847,7 @@ namespace ZenreDor.Building
                 BuildingProjectOISManagementDataManager.UpdateSystemData(this.m_dataBuildingProjectOIS);
             }
 
-            if ((object) this.m_dataBuildingProjectDomisi != null
+            if (this.m_dataBuildingProjectDomisi != null
                 && string.CompareOrdinal(this.m_dataBuildingProjectDomisi.DataSetName, dataSetName) == 0)
             {
                 this.m_dataBuildingProjectDomisi.AcceptChanges();
@@ -857,7 +857,7 @@ namespace ZenreDor.Building
                 BuildingProjectDomisiManagementDataManager.UpdateSystemData(this.m_dataBuildingProjectDomisi);
             }
 
-            if ((object) this.m_dataBuildingDocuments != null
+            if (this.m_dataBuildingDocuments != null
                 && string.CompareOrdinal(this.m_dataBuildingDocuments.DataSetName, dataSetName) == 0)
             {
                 this.m_dataBuildingDocuments.AcceptChanges();
@@ -867,7 +867,7 @@ namespace ZenreDor.Building
                 BuildingDocumentsManagementDataManager.Update(this.m_dataBuildingDocuments);
             }
 
-            if ((object) this.m_dataBuildingDesign != null
+            if (this.m_dataBuildingDesign != null
                 && string.CompareOrdinal(this.m_dataBuildingDesign.DataSetName, dataSetName) == 0)
             {
                 this.m_dataBuildingDesign.AcceptChanges();
@@ -878,7 +878,7 @@ namespace ZenreDor.Building
             }
 
 
-            if ((object) this.m_dataBuildingConstruction != null
+            if (this.m_dataBuildingConstruction != null
                 && string.CompareOrdinal(this.m_dataBuildingConstruction.DataSetName, dataSetName) == 0)
             {
                 this.m_dataBuildingConstruction.AcceptChanges();
@@ -888,7 +888,7 @@ namespace ZenreDor.Building
                 BuildingConstructionManagementDataManager.Update(this.m_dataBuildingConstruction);
             }
 
-            if ((object) this.m_dataBuildingTasks != null
+            if (this.m_dataBuildingTasks != null
                 && string.CompareOrdinal(this.m_dataBuildingTasks.DataSetName, dataSetName) == 0)
             {
                 this.m_dataBuildingTasks.AcceptChanges();
@@ -909,7 +909,7 @@ namespace ZenreDor.Building
             // Od svih podataka to sto je markirano za bravu.
             DataSystemList = solutionStorageDB.SolutionDataList;
 
-            if ((object) DataSystemList != null)
+            if (DataSystemList != null)
             {
                 DataSet dataSetAktivan = null;
                 DataSet dataSetZaPopunu = null;
@@ -919,7 +919,7 @@ namespace ZenreDor.Building
                     dataSetAktivan = DataSystemList[index];
 
                     // Ako ne mozesmo da radimo nista
-                    if ((object) dataSetAktivan == null)
+                    if (dataSetAktivan == null)
                     {
                         continue;
                     }
@@ -934,7 +934,7 @@ namespace ZenreDor.Building
                     dataSetZaPopunu = this.p_commonDataList[dataSetAktivan.GetType().Name];
 
                     // Ako nema podataka nema ni pritiska na memoriju.
-                    if ((object) dataSetZaPopunu == null)
+                    if (dataSetZaPopunu == null)
                     {
                         continue;
                     }

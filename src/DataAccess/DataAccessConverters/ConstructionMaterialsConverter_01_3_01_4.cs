@@ -74,19 +74,19 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
       {
          dsConstructionMaterials dataSetData = (dsConstructionMaterials)dataOriginal;
          string[] tableNames = new string[] {
-            ((DataTable)dataSetData.ConstructionMaterials).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialSimilars).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialSuppliers).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialDocuments).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialMedias).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialPictures).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialCategoriesTOTEE1).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialCategoriesTOTEE2).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialCategoriesTOTEE3).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialCategoriesTOTEE4).TableName,
-            ((DataTable)dataSetData.ConstructionMaterialCategories).TableName,
-            ((DataTable)dataSetData.ConstructionHatches).TableName,
-            ((DataTable)dataSetData.BuildingMaterialCategories).TableName
+            dataSetData.ConstructionMaterials.TableName,
+            dataSetData.ConstructionMaterialSimilars.TableName,
+            dataSetData.ConstructionMaterialSuppliers.TableName,
+            dataSetData.ConstructionMaterialDocuments.TableName,
+            dataSetData.ConstructionMaterialMedias.TableName,
+            dataSetData.ConstructionMaterialPictures.TableName,
+            dataSetData.ConstructionMaterialCategoriesTOTEE1.TableName,
+            dataSetData.ConstructionMaterialCategoriesTOTEE2.TableName,
+            dataSetData.ConstructionMaterialCategoriesTOTEE3.TableName,
+            dataSetData.ConstructionMaterialCategoriesTOTEE4.TableName,
+            dataSetData.ConstructionMaterialCategories.TableName,
+            dataSetData.ConstructionHatches.TableName,
+            dataSetData.BuildingMaterialCategories.TableName
          };
          try
          {

@@ -413,7 +413,7 @@ namespace ZenreDor.Building.Folders
 			{
 				return data;
 			}
-			dsFolders.FolderItemsRow folderItemRow = (dsFolders.FolderItemsRow)folderItems.FindByID(folderItemID);
+			dsFolders.FolderItemsRow folderItemRow = folderItems.FindByID(folderItemID);
 			solutionRootFolderItemID = rows[0].ID;
 			solutionRootFolderItemSolutionKindID = folderItemRow.FolderItemID;
 			rows = (dsFolders.FolderItemsRow[])folderItems.Select("(Not ID = '" + solutionRootFolderItemID + "') And (Not ID = '" + solutionRootFolderItemSolutionKindID + "') And (Not ID = '" + folderItemID + "')");
@@ -587,14 +587,14 @@ namespace ZenreDor.Building.Folders
 
 			if (i > 0)
 			{
-				properties = (string[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray((Array)properties, new string[2, i - 1 + 1]);
+				properties = (string[,])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(properties, new string[2, i - 1 + 1]);
 			}
 			else
 			{
 				properties = null;
 			}
 
-			return (string[,])properties;
+			return properties;
 		}
         #region CaseInsensitiveReverseComparer class
 

@@ -97,7 +97,7 @@ namespace ZenreDor.Building.Masks
         private string GetMaskPrefix(string dataSchemaName, string dataTableName, string dataColumnName)
         {
             DataRow[] pRows = null;
-            pRows = ((DataTable)m_data.Masks).Select(string.Format("DataSchemaName = '{0}' And DataTableName = '{1}' And DataColumnName = '{2}'", EscapeFilterValue(dataSchemaName), EscapeFilterValue(dataTableName), EscapeFilterValue(dataColumnName)), string.Empty, DataViewRowState.CurrentRows);
+            pRows = m_data.Masks.Select(string.Format("DataSchemaName = '{0}' And DataTableName = '{1}' And DataColumnName = '{2}'", EscapeFilterValue(dataSchemaName), EscapeFilterValue(dataTableName), EscapeFilterValue(dataColumnName)), string.Empty, DataViewRowState.CurrentRows);
             if (pRows.Length == 0)
             {
                 return string.Empty;
@@ -111,7 +111,7 @@ namespace ZenreDor.Building.Masks
         private string GetMaskPrefixNumeric(string dataSchemaName, string dataTableName, string dataColumnName)
         {
             DataRow[] pRows = null;
-            pRows = ((DataTable)m_data.Masks).Select(string.Format("DataSchemaName = '{0}' And DataTableName = '{1}' And DataColumnName = '{2}'", EscapeFilterValue(dataSchemaName), EscapeFilterValue(dataTableName), EscapeFilterValue(dataColumnName)), string.Empty, DataViewRowState.CurrentRows);
+            pRows = m_data.Masks.Select(string.Format("DataSchemaName = '{0}' And DataTableName = '{1}' And DataColumnName = '{2}'", EscapeFilterValue(dataSchemaName), EscapeFilterValue(dataTableName), EscapeFilterValue(dataColumnName)), string.Empty, DataViewRowState.CurrentRows);
             if (pRows.Length == 0)
             {
                 return string.Empty;
