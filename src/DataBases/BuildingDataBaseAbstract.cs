@@ -257,9 +257,7 @@ namespace ZenreDor.Building {
             }
             catch (global::System.Data.ConstraintException ex)
             {
-                global::ZenreDor.Building.BuildingCommonDataBaseAbstract commonDb = this.p_commonDatabase;
-
-                commonDb.DebugWriteErrors();
+                this.p_commonDatabase.DebugWriteErrors();
                 throw;
             }
 			 

@@ -97,8 +97,7 @@ namespace ZenreDor.Building {
             }
 
             public StandardDepartmentsRow[] FindByWorkforce(int departmentNumber) {
-                StandardDepartmentsRow[] depsRows = (StandardDepartmentsRow[])this.Select(string.Format("{0}={1}", this.WorkforceColumn.ColumnName, departmentNumber), string.Format("{0} ASC", this.RecNumberColumn.ColumnName), System.Data.DataViewRowState.CurrentRows);
-                return depsRows;
+                return (StandardDepartmentsRow[])this.Select(string.Format("{0}={1}", this.WorkforceColumn.ColumnName, departmentNumber), string.Format("{0} ASC", this.RecNumberColumn.ColumnName), System.Data.DataViewRowState.CurrentRows);
             }
 		}
 	}

@@ -310,10 +310,8 @@ namespace ZenreDor.Building
             }
             catch (Exception ex)
             {
-                Exception ex1 = ex;
-                ProjectData.SetProjectError(ex1);
-                Exception exception = ex1;
-                throw exception;
+                ProjectData.SetProjectError(ex);
+                throw ex;
                 
             }
         }
@@ -340,10 +338,8 @@ namespace ZenreDor.Building
             }
             catch (Exception ex)
             {
-                Exception ex1 = ex;
-                ProjectData.SetProjectError(ex1);
-                Exception exception = ex1;
-                throw exception;
+                ProjectData.SetProjectError(ex);
+                throw ex;
             }
             return false;
         }

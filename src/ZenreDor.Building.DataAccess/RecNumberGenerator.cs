@@ -50,8 +50,7 @@ namespace ZenreDor.Building
 			queryItem[PARAMNAME_ΟΝΟΜΑ_ΠΙΝΑΚΑ].Value = tableName;
 			queryItem[PARAMNAME_ΟΝΟΜΑ_ΠΕΔΙΟΥ_ΚΩΔΙΚΟΣ].Value = columnName;
 			queryItem[PARAMNAME_ΦΙΛΤΡΟ].Value = filter;
-			string result = Conversions.ToString(DbLoadHelper.Execute(query, DbExecuteMode.ExecuteScalar));
-			return result;
+			return Conversions.ToString(DbLoadHelper.Execute(query, DbExecuteMode.ExecuteScalar));
 		}
 
 		public bool ExistsRecNumber(string tableName, string columnName, string recNumber, string keyColumnName, string keyValue, string filter)
@@ -283,7 +282,7 @@ namespace ZenreDor.Building
 			}
 			string nameCandidate;
 			bool recNumberTaken;
-			int nameTaken;
+			bool nameTaken;
 			do
 			{
 				recNumberCounter = checked(recNumberCounter + 1);
@@ -296,10 +295,10 @@ namespace ZenreDor.Building
 					recNumberTaken = true;
 				recNumberTaken = recNumberTaken | Dbfunctions.ΒάσηΈργωνΈλεγχοςΤιμές(tableName, recNumberColumnName, candidate);
 				if (table == null || table.Select(string.Format("{0} = '{1}'", nameColumnName, nameCandidate.Replace("'", "''"))).Length <= 0)
-					nameTaken = 0;
+					nameTaken = false;
 				else
-					nameTaken = 1;
-			} while (recNumberTaken | nameTaken != 0 | Dbfunctions.ΒάσηΈργωνΈλεγχοςΤιμές(tableName, nameColumnName, nameCandidate));
+					nameTaken = true;
+			} while (recNumberTaken | nameTaken | Dbfunctions.ΒάσηΈργωνΈλεγχοςΤιμές(tableName, nameColumnName, nameCandidate));
 			recNumber = string.Format("{0}{1}", recNumberMaskPrefix, Strings.Format(recNumberCounter, recNumberMaskNumeric));
 			name = string.Format("{0}{1}", nameMaskPrefix, Strings.Format(nameCounter, nameMaskNumeric));
 			if (row != null)
@@ -331,22 +330,15 @@ namespace ZenreDor.Building
 
 		public bool ExistsRecNumber(string tableName, string columnName, DataTable table, string recNumber, string keyColumnName, object keyValue, string φιλτρο)
 		{
-			int foundInTable = 0;
+			bool foundInTable = false;
 			if (table != null)
 			{
-				DataTable source = table;
-				string format = "{0} = '{1}' And Not {2} = '{3}'";
-				object[] args = new object[4];
-				args[0] = columnName;
-				args[1] = recNumber.Replace("'", "''");
-				args[2] = keyColumnName;
-				args[3] = keyValue;
-				if (source.Select(string.Format(format, args)).Length > 0)
+				if (table.Select(string.Format("{0} = '{1}' And Not {2} = '{3}'", columnName, recNumber.Replace("'", "''"), keyColumnName, keyValue)).Length > 0)
 				{
-					foundInTable = 1;
+					foundInTable = true;
 				}
 			}
-			if ((foundInTable | (ExistsRecNumber(tableName, columnName, recNumber, keyColumnName, keyValue.ToString(), φιλτρο) ? 1 : 0)) != 0)
+			if (foundInTable | ExistsRecNumber(tableName, columnName, recNumber, keyColumnName, keyValue.ToString(), φιλτρο))
 			{
 				return true;
 			}

@@ -914,7 +914,7 @@ namespace ZenreDor.Building
                 DataSet dataSetAktivan = null;
                 DataSet dataSetZaPopunu = null;
 
-                for (int index = DataSystemList.Count - 1; index >= 0; index += -1)
+                for (int index = DataSystemList.Count - 1; index >= 0; index--)
                 {
                     dataSetAktivan = DataSystemList[index];
 
@@ -975,18 +975,14 @@ namespace ZenreDor.Building
         {
             DataSet data = null;
             List<DataSet> DataSystemList = new List<DataSet>(p_commonDataList.Values);
-            data = null;
-            int loopTo = DataSystemList.Count - 1;
-            for (int i = 0; i <= loopTo; i++)
+            for (int i = 0; i <= DataSystemList.Count - 1; i++)
             {
                 data = DataSystemList[i];
-                int loopTo1 = data.Tables.Count - 1;
-                for (int tableIndex = 0; tableIndex <= loopTo1; tableIndex++)
+                for (int tableIndex = 0; tableIndex <= data.Tables.Count - 1; tableIndex++)
                 {
                     if (data.Tables[tableIndex].HasErrors == true)
                     {
-                        int loopTo2 = data.Tables[tableIndex].Rows.Count - 1;
-                        for (int rowNumber = 0; rowNumber <= loopTo2; rowNumber++)
+                        for (int rowNumber = 0; rowNumber <= data.Tables[tableIndex].Rows.Count - 1; rowNumber++)
                         {
                             if (data.Tables[tableIndex].Rows[rowNumber].HasErrors == true)
                             {

@@ -61,8 +61,7 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
          DataRow[] rows = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
          if (rows.Length > 0)
          {
-            List<DataColumn> columns = new List<DataColumn>();
-            columns =
+            List<DataColumn> columns =
                (from desiredColumns in table.Columns.OfType<DataColumn>()
                 where DataColumnIsNumeric(desiredColumns) == true
                 select desiredColumns).ToList();
@@ -75,8 +74,7 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
                {
                   foreach (DataRow row in rows)
                   {
-                     List<DataColumn> columnsWithNullValues = new List<DataColumn>();
-                     columnsWithNullValues =
+                     List<DataColumn> columnsWithNullValues =
                         (from desiredColumns in columns
                          where row.IsNull(desiredColumns) == true
                          select desiredColumns).ToList();
@@ -104,8 +102,7 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
          DataRow[] rows = table.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows);
          if (rows.Length > 0)
          {
-            List<DataColumn> columns = new List<DataColumn>();
-            columns =
+            List<DataColumn> columns =
                (from desiredColumns in table.Columns.OfType<DataColumn>()
                 where desiredColumns.ColumnName.StartsWith("RefID") == true
                 select desiredColumns).ToList();
@@ -118,8 +115,7 @@ namespace ZenreDor.Building.Constructions.Materials.DataAccess
                {
                   foreach (DataRow row in rows)
                   {
-                     List<DataColumn> columnsWithNullValues = new List<DataColumn>();
-                     columnsWithNullValues =
+                     List<DataColumn> columnsWithNullValues =
                         (from desiredColumns in columns
                          where row.IsNull(desiredColumns) == true
                          select desiredColumns).ToList();

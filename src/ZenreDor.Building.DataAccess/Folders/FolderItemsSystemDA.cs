@@ -32,12 +32,10 @@ namespace ZenreDor.Building.Folders
                     string fileName = PathResolver.Resolve(DATASOURCE_FILENAME);
                     if (File.Exists(fileName) == true)
 					{
-                        dsFoldersSystem temp = data;
                         data.Clear();
                         data.EnforceConstraints = false;
                         data.ReadXml(fileName);
                         data.EnforceConstraints = true;
-                        temp = null;
 					}
 
 					break;
