@@ -157,7 +157,7 @@ namespace ZenreDor.Building
             }
         }
         /// <summary>
-        /// DataSet za materijale od koji je mogu栵zgrada sacinjena
+        /// DataSet za materijale od kojih je zgrada sacinjena
         /// </summary>
         public dsConstructionMaterials ConstructionMaterialsData
         {

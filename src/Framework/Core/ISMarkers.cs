@@ -1,7 +1,7 @@
 namespace ZenreDor.Core.Common
 {
     /// <summary>
-    /// Δεδομένα που επεξεργάζεται ο χρήστης (marker: κανένα μέλος δεν καλείται)
+    /// Δεδομένα που επεξεργάζεται ο χρήστης (marker)
     /// </summary>
     public interface ISEditable { }
     /// <summary>
